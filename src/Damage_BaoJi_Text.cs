@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Floating critical-hit number that rises at speed units per second and destroys itself after
+/// lifeTime seconds.
+/// </summary>
+public class Damage_BaoJi_Text : MonoBehaviour {
+	public Text damageText;
+	public float lifeTime;
+	public float speed;
+	public long demage;
+
+	private Animator damageAnimator;
+
+	// Use this for initialization
+	void Start () {
+		Init ();
+		Invoke ("DeleteText", lifeTime);
+	}
+	void Init(){
+		damageAnimator = gameObject.GetComponent<Animator> ();
+		// demage must be set before Start runs, or the text shows its default value.
+		damageText.text = PlayerDataModel.humanReadableByteCount (demage);
+	}
+	void DeleteText(){
+		Destroy (gameObject);
+	}
+	// Update is called once per frame
+	void Update () {
+		damageAnimator.SetTrigger ("SuoFangDongHua");
+		transform.Translate (Vector3.up * speed * Time.deltaTime);
+	}
+}
