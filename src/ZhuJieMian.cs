@@ -1,7 +1,5 @@
 using UnityEngine;
-using Assets.Scripts;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms.GameCenter;
 using UnityEngine.UI;
 
 public class ZhuJieMian : MonoBehaviour {
