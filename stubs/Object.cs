@@ -103,6 +103,14 @@ namespace UnityEngine
 			return (T)(object)GetComponent(typeof(T));
 		}
 
+		public bool TryGetComponent<T>(out T component)
+		{
+			component = default(T);
+			foreach (var c in components)
+				if (c is T t && !c.destroyed) { component = t; return true; }
+			return false;
+		}
+
 		// An engine component that a script asks of an object is there, as the scene would hold it.
 		public Component GetComponent(Type type)
 		{
