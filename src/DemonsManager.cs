@@ -1310,10 +1310,10 @@ public class DemonsManager : MonoBehaviour {
         bossGongJiTiao_Image = GameObject.Find("BossGongJiTiao_Image").GetComponent<Image>();
         bossGongJiTiao_Image.fillAmount = 0;
 
-        FindGameObject(TapDamageText_GO, "Damage_Text");
-        FindGameObject(Canvas_GO, "Canvas");
-        FindGameObject(TX_DianJi, "TX_Hit_DianJi");
-        FindGameObject(TX_DianJi_ZiDong, "TX_Hit_DianJi_ZiDong");
+        FindGameObject(ref TapDamageText_GO, "Damage_Text");
+        FindGameObject(ref Canvas_GO, "Canvas");
+        FindGameObject(ref TX_DianJi, "TX_Hit_DianJi");
+        FindGameObject(ref TX_DianJi_ZiDong, "TX_Hit_DianJi_ZiDong");
 
         teXieImage = bossTeXieGO.transform.Find("JiaoSe_Image").GetComponent<Image>();
 
@@ -1362,6 +1362,8 @@ public class DemonsManager : MonoBehaviour {
         //BUFF管理
         buffLiuXueDongHua = buffLiuXueTeXiao.GetComponent<Animator>();
         buffLiuXueText = buffLiuXueTeXiao.transform.Find("Text").GetComponent<Text>();
+        buffDunFanDongHua = buffDunFanTeXiao.GetComponent<Animator>();
+        buffDunFanText = buffDunFanTeXiao.transform.Find("Text").GetComponent<Text>();
 
         rectTransform = Canvas_GO.transform as RectTransform;
 
@@ -1385,7 +1387,7 @@ public class DemonsManager : MonoBehaviour {
 
     }
 
-    private void FindGameObject(GameObject gameObject, string name)
+    private void FindGameObject(ref GameObject gameObject, string name)
     {
         if (gameObject == null)
         {

@@ -1596,7 +1596,7 @@ public class HeroManager : MonoBehaviour {
                 PlayerList_03.Add(demonsManager.herosList[i]);
             }
             PlayerList_03.Remove(gameObject);
-            if (demonsManager.herosList.Count == 0)
+            if (demonsManager.herosList.Count == 1)
             {
                 GongJianHit();
                 Invoke("GongJianHit", 0.2f);

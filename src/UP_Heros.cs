@@ -304,6 +304,7 @@ public class UP_Heros : MonoBehaviour
                 heroLevel++;
                 PlayerDataModel.GetInstance().AddHeroLevel(HeroCode);
                 SetShuXing();
+                SetGameCenter();
                 if (heroManager.heroIsDead_Bool)
                 {
 

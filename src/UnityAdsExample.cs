@@ -21,6 +21,7 @@ public class UnityAdsExample : MonoBehaviour
     {
 
         boFangCiShu = PlayerPrefs.GetInt("BoFangCiShu_Key", 0);
+        gameCenter = GameObject.Find("GameCenterExample").GetComponent<GameCenterExample>();
     }
 
     public void ShowAd()
