@@ -138,6 +138,50 @@ public partial class PlayerDataModel {
         PlayerPrefs.SetInt("HealingLevel_Key",healingLevel);
     }
 
+    //英雄升级
+    public void AddHeroLevel(int heroCode)
+    {
+        switch (heroCode)
+        {
+            case 1:
+                hero01Level++;
+                PlayerPrefs.SetInt("Hero01Level_Key", hero01Level);
+                Hero01BaoWu_HP_JiaCheng();
+                Hero01BaoWu_Damage_JiaCheng();
+                break;
+            case 2:
+                hero02Level++;
+                PlayerPrefs.SetInt("Hero02Level_Key", hero02Level);
+                Hero02BaoWu_HP_JiaCheng();
+                Hero02BaoWu_Damage_JiaCheng();
+                break;
+            case 3:
+                hero03Level++;
+                PlayerPrefs.SetInt("Hero03Level_Key", hero03Level);
+                Hero03BaoWu_HP_JiaCheng();
+                Hero03BaoWu_Damage_JiaCheng();
+                break;
+            case 4:
+                hero04Level++;
+                PlayerPrefs.SetInt("Hero04Level_Key", hero04Level);
+                Hero04BaoWu_HP_JiaCheng();
+                Hero04BaoWu_Damage_JiaCheng();
+                break;
+            case 5:
+                hero05Level++;
+                PlayerPrefs.SetInt("Hero05Level_Key", hero05Level);
+                Hero05BaoWu_HP_JiaCheng();
+                Hero05BaoWu_Damage_JiaCheng();
+                break;
+            case 6:
+                hero06Level++;
+                PlayerPrefs.SetInt("Hero06Level_Key", hero06Level);
+                Hero06BaoWu_HP_JiaCheng();
+                Hero06BaoWu_Damage_JiaCheng();
+                break;
+        }
+    }
+
 	//===============战士======================================================================================================================================================
 	public float Hero01KuangBaoJiaCheng_CD{get {return hero01KuangBaoJiaCheng_CD;}}
 

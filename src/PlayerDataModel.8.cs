@@ -1705,6 +1705,20 @@ public partial class PlayerDataModel : MonoBehaviour
         }
     }
 
+    //神器01升级
+    public void AddShenQi01Level()
+    {
+        shenQi01Level++;
+        if (shenQi01Level >= shenQi01Level_Max)
+        {
+            shenQi01Level = shenQi01Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi01Level_Key", shenQi01Level);
+
+        ShenQi01ShuXing();
+        Hero01BaoWu_Damage_JiaCheng();
+    }
+
     //神器01普攻伤害
     public long ShenQi01Damage
     {
@@ -1790,5 +1804,475 @@ public partial class PlayerDataModel : MonoBehaviour
         shenQi01DuoShan = shenQi01Level * 0.025f;
         // Skill dodge rises 0.032 per level, so it passes 1.0 above level 31.
         shenQi01DuoShan_JiNeng = shenQi01Level * 0.032f;
+    }
+
+    //神器02等级
+    public int ShenQi02Level
+    {
+        get
+        {
+            return shenQi02Level;
+        }
+    }
+
+    //神器02升级
+    public void AddShenQi02Level()
+    {
+        shenQi02Level++;
+        if (shenQi02Level >= shenQi02Level_Max)
+        {
+            shenQi02Level = shenQi02Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi02Level_Key", shenQi02Level);
+
+        ShenQi02ShuXing();
+        Hero02BaoWu_Damage_JiaCheng();
+    }
+
+    //神器02普攻伤害
+    public long ShenQi02Damage
+    {
+        get
+        {
+            return shenQi02Damage;
+        }
+    }
+
+    //神器02普攻伤害CD
+    public float ShenQi02DamageCD
+    {
+        get
+        {
+            return shenQi02DamageCD;
+        }
+    }
+
+    //神器02技能伤害CD
+    public float ShenQi02JiNengCD
+    {
+        get
+        {
+            return shenQi02JiNengCD;
+        }
+    }
+
+    //神器02暴击概率
+    public float ShenQi02BaoJi
+    {
+        get
+        {
+            return shenQi02BaoJi;
+        }
+    }
+
+    //神器02闪避概率
+    public float ShenQi02DuoShan
+    {
+        get
+        {
+            return shenQi02DuoShan;
+        }
+    }
+
+    //神器02技能闪避概率
+    public float ShenQi02DuoShan_JiNeng
+    {
+        get
+        {
+            return shenQi02DuoShan_JiNeng;
+        }
+    }
+
+    public static void ShenQi02ShuXing()
+    {
+        if (shenQi02Level == 0)
+        {
+            shenQi02Damage = 1;
+        }
+        else
+        {
+            shenQi02Damage = Convert.ToInt64(shenQi02Level * 2);
+        }
+        shenQi02DamageCD = shenQi02Level * 0.1f;
+        shenQi02JiNengCD = shenQi02Level * 0.22f;
+        shenQi02BaoJi = shenQi02Level * 0.03f;
+        shenQi02DuoShan = shenQi02Level * 0.025f;
+        shenQi02DuoShan_JiNeng = shenQi02Level * 0.032f;
+    }
+
+    //神器03等级
+    public int ShenQi03Level
+    {
+        get
+        {
+            return shenQi03Level;
+        }
+    }
+
+    //神器03升级
+    public void AddShenQi03Level()
+    {
+        shenQi03Level++;
+        if (shenQi03Level >= shenQi03Level_Max)
+        {
+            shenQi03Level = shenQi03Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi03Level_Key", shenQi03Level);
+
+        ShenQi03ShuXing();
+        Hero03BaoWu_Damage_JiaCheng();
+    }
+
+    //神器03普攻伤害
+    public long ShenQi03Damage
+    {
+        get
+        {
+            return shenQi03Damage;
+        }
+    }
+
+    //神器03普攻伤害CD
+    public float ShenQi03DamageCD
+    {
+        get
+        {
+            return shenQi03DamageCD;
+        }
+    }
+
+    //神器03技能伤害CD
+    public float ShenQi03JiNengCD
+    {
+        get
+        {
+            return shenQi03JiNengCD;
+        }
+    }
+
+    //神器03暴击概率
+    public float ShenQi03BaoJi
+    {
+        get
+        {
+            return shenQi03BaoJi;
+        }
+    }
+
+    //神器03闪避概率
+    public float ShenQi03DuoShan
+    {
+        get
+        {
+            return shenQi03DuoShan;
+        }
+    }
+
+    //神器03技能闪避概率
+    public float ShenQi03DuoShan_JiNeng
+    {
+        get
+        {
+            return shenQi03DuoShan_JiNeng;
+        }
+    }
+
+    public static void ShenQi03ShuXing()
+    {
+        if (shenQi03Level == 0)
+        {
+            shenQi03Damage = 1;
+        }
+        else
+        {
+            shenQi03Damage = Convert.ToInt64(shenQi03Level * 2);
+        }
+        shenQi03DamageCD = shenQi03Level * 0.1f;
+        shenQi03JiNengCD = shenQi03Level * 0.22f;
+        shenQi03BaoJi = shenQi03Level * 0.03f;
+        shenQi03DuoShan = shenQi03Level * 0.025f;
+        shenQi03DuoShan_JiNeng = shenQi03Level * 0.032f;
+    }
+
+    //神器04等级
+    public int ShenQi04Level
+    {
+        get
+        {
+            return shenQi04Level;
+        }
+    }
+
+    //神器04升级
+    public void AddShenQi04Level()
+    {
+        shenQi04Level++;
+        if (shenQi04Level >= shenQi04Level_Max)
+        {
+            shenQi04Level = shenQi04Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi04Level_Key", shenQi04Level);
+
+        ShenQi04ShuXing();
+        Hero04BaoWu_Damage_JiaCheng();
+    }
+
+    //神器04普攻伤害
+    public long ShenQi04Damage
+    {
+        get
+        {
+            return shenQi04Damage;
+        }
+    }
+
+    //神器04普攻伤害CD
+    public float ShenQi04DamageCD
+    {
+        get
+        {
+            return shenQi04DamageCD;
+        }
+    }
+
+    //神器04技能伤害CD
+    public float ShenQi04JiNengCD
+    {
+        get
+        {
+            return shenQi04JiNengCD;
+        }
+    }
+
+    //神器04暴击概率
+    public float ShenQi04BaoJi
+    {
+        get
+        {
+            return shenQi04BaoJi;
+        }
+    }
+
+    //神器04闪避概率
+    public float ShenQi04DuoShan
+    {
+        get
+        {
+            return shenQi04DuoShan;
+        }
+    }
+
+    //神器04技能闪避概率
+    public float ShenQi04DuoShan_JiNeng
+    {
+        get
+        {
+            return shenQi04DuoShan_JiNeng;
+        }
+    }
+
+    public static void ShenQi04ShuXing()
+    {
+        if (shenQi04Level == 0)
+        {
+            shenQi04Damage = 1;
+        }
+        else
+        {
+            shenQi04Damage = Convert.ToInt64(shenQi04Level * 2);
+        }
+        shenQi04DamageCD = shenQi04Level * 0.1f;
+        shenQi04JiNengCD = shenQi04Level * 0.22f;
+        shenQi04BaoJi = shenQi04Level * 0.03f;
+        shenQi04DuoShan = shenQi04Level * 0.025f;
+        shenQi04DuoShan_JiNeng = shenQi04Level * 0.032f;
+    }
+
+    //神器05等级
+    public int ShenQi05Level
+    {
+        get
+        {
+            return shenQi05Level;
+        }
+    }
+
+    //神器05升级
+    public void AddShenQi05Level()
+    {
+        shenQi05Level++;
+        if (shenQi05Level >= shenQi05Level_Max)
+        {
+            shenQi05Level = shenQi05Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi05Level_Key", shenQi05Level);
+
+        ShenQi05ShuXing();
+        Hero05BaoWu_Damage_JiaCheng();
+    }
+
+    //神器05普攻伤害
+    public long ShenQi05Damage
+    {
+        get
+        {
+            return shenQi05Damage;
+        }
+    }
+
+    //神器05普攻伤害CD
+    public float ShenQi05DamageCD
+    {
+        get
+        {
+            return shenQi05DamageCD;
+        }
+    }
+
+    //神器05技能伤害CD
+    public float ShenQi05JiNengCD
+    {
+        get
+        {
+            return shenQi05JiNengCD;
+        }
+    }
+
+    //神器05暴击概率
+    public float ShenQi05BaoJi
+    {
+        get
+        {
+            return shenQi05BaoJi;
+        }
+    }
+
+    //神器05闪避概率
+    public float ShenQi05DuoShan
+    {
+        get
+        {
+            return shenQi05DuoShan;
+        }
+    }
+
+    //神器05技能闪避概率
+    public float ShenQi05DuoShan_JiNeng
+    {
+        get
+        {
+            return shenQi05DuoShan_JiNeng;
+        }
+    }
+
+    public static void ShenQi05ShuXing()
+    {
+        if (shenQi05Level == 0)
+        {
+            shenQi05Damage = 1;
+        }
+        else
+        {
+            shenQi05Damage = Convert.ToInt64(shenQi05Level * 2);
+        }
+        shenQi05DamageCD = shenQi05Level * 0.1f;
+        shenQi05JiNengCD = shenQi05Level * 0.22f;
+        shenQi05BaoJi = shenQi05Level * 0.03f;
+        shenQi05DuoShan = shenQi05Level * 0.025f;
+        shenQi05DuoShan_JiNeng = shenQi05Level * 0.032f;
+    }
+
+    //神器06等级
+    public int ShenQi06Level
+    {
+        get
+        {
+            return shenQi06Level;
+        }
+    }
+
+    //神器06升级
+    public void AddShenQi06Level()
+    {
+        shenQi06Level++;
+        if (shenQi06Level >= shenQi06Level_Max)
+        {
+            shenQi06Level = shenQi06Level_Max;
+        }
+        PlayerPrefs.SetInt("ShenQi06Level_Key", shenQi06Level);
+
+        ShenQi06ShuXing();
+        Hero06BaoWu_Damage_JiaCheng();
+    }
+
+    //神器06普攻伤害
+    public long ShenQi06Damage
+    {
+        get
+        {
+            return shenQi06Damage;
+        }
+    }
+
+    //神器06普攻伤害CD
+    public float ShenQi06DamageCD
+    {
+        get
+        {
+            return shenQi06DamageCD;
+        }
+    }
+
+    //神器06技能伤害CD
+    public float ShenQi06JiNengCD
+    {
+        get
+        {
+            return shenQi06JiNengCD;
+        }
+    }
+
+    //神器06暴击概率
+    public float ShenQi06BaoJi
+    {
+        get
+        {
+            return shenQi06BaoJi;
+        }
+    }
+
+    //神器06闪避概率
+    public float ShenQi06DuoShan
+    {
+        get
+        {
+            return shenQi06DuoShan;
+        }
+    }
+
+    //神器06技能闪避概率
+    public float ShenQi06DuoShan_JiNeng
+    {
+        get
+        {
+            return shenQi06DuoShan_JiNeng;
+        }
+    }
+
+    public static void ShenQi06ShuXing()
+    {
+        if (shenQi06Level == 0)
+        {
+            shenQi06Damage = 1;
+        }
+        else
+        {
+            shenQi06Damage = Convert.ToInt64(shenQi06Level * 2);
+        }
+        shenQi06DamageCD = shenQi06Level * 0.1f;
+        shenQi06JiNengCD = shenQi06Level * 0.22f;
+        shenQi06BaoJi = shenQi06Level * 0.03f;
+        shenQi06DuoShan = shenQi06Level * 0.025f;
+        shenQi06DuoShan_JiNeng = shenQi06Level * 0.032f;
     }
 }

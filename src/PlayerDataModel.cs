@@ -732,6 +732,20 @@ public partial class PlayerDataModel
     /// </summary>
     private static long zhanDouLi;
 
+    public long ZhanDouLi
+    {
+        get
+        {
+            return zhanDouLi;
+        }
+    }
+
+    //计算战斗力：点击伤害(TapLevel*TapLevel)+英雄01~06攻击力，只计算不保存
+    public void GetZhanDouLi()
+    {
+        zhanDouLi = tapLevel * tapLevel + hero01Damage + hero02Damage + hero03Damage + hero04Damage + hero05Damage + hero06Damage;
+    }
+
     #endregion --- 战斗力 
 
     #endregion --- 公共 角色属性
@@ -746,6 +760,15 @@ public partial class PlayerDataModel
     /// constructing another.
     /// </summary>
     private static PlayerDataModel _instance;
+
+    public static PlayerDataModel GetInstance()
+    {
+        if (_instance == null)
+        {
+            _instance = new PlayerDataModel();
+        }
+        return _instance;
+    }
 
     #endregion --- 公共方法 
 
