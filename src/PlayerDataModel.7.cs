@@ -152,8 +152,8 @@ public partial class PlayerDataModel
 	/// </summary>
 	public void AddHero05FuZhuang(int i)
 	{
-		// Only 1 and 2 set a flag. Any other value leaves both flags unchanged, but the multiplier
-		// is still recomputed and the HP is still scaled.
+		// Only 1 and 2 set a flag. Any other value leaves both flags unchanged, but the multiplier,
+		// HP and damage are still recomputed.
 		switch(i)
 		{
 			case 1:
@@ -167,12 +167,8 @@ public partial class PlayerDataModel
 		}
 		
 		JiSuanHero05PiFuJiaCheng();
-		
-		// This scales the HP values already stored rather than rebuilding them from base values.
-		// For example, a max HP of 1000 becomes 2000 when the multiplier is 2. Any later call
-		// multiplies the stored figures by the current multiplier again.
-		hero05HPMax = hero05HPMax*hero05PiFuJiaCheng;
-		hero05HP = hero05HP*hero05PiFuJiaCheng;
+		Hero05BaoWu_HP_JiaCheng();
+		Hero05BaoWu_Damage_JiaCheng();
 	}
 	
 	public static void JiSuanHero05PiFuJiaCheng()
