@@ -30,8 +30,14 @@ public static class Program
 			if (words[0] == "tap" && words.Length == 2)
 			{
 				Button button = Scenes.Active<Button>(words[1]);
-				if (button == null) Console.WriteLine("no active button " + words[1]);
-				else { button.onClick.Invoke(); Engine.Frame(0.05f); }
+				if (button == null || !button.interactable) Console.WriteLine("no active button " + words[1]);
+				else
+				{
+					// A handler that throws is logged, as Unity logs it, and the game goes on.
+					try { button.onClick.Invoke(); }
+					catch (Exception e) { Engine.errors.Add(e); Debug.Log("Exception: " + e); }
+					Engine.Frame(0.05f);
+				}
 			}
 			else if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
 				Engine.Run(seconds);
@@ -41,6 +47,7 @@ public static class Program
 			Show(shown, ref scene);
 		}
 		Engine.Broadcast("OnApplicationQuit");
+		Engine.Frame(0.05f);   // the network time that the quit saves comes back a frame later
 		PlayerPrefs.Save();
 	}
 

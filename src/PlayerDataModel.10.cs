@@ -18,7 +18,7 @@ public partial class PlayerDataModel
 
 
 
-    private static int loadLevel_Int = PlayerPrefs.GetInt("LoadLevel_Key", 0);
+    private static int loadLevel_Int = PlayerPrefs.GetInt("LoadLevel_Key", guanKaLevel);
     //怪物随机表中，当前关卡加载的怪的数量
 
 

@@ -80,14 +80,14 @@ public class ZhaoMuManager : MonoBehaviour
         }
 
         guanKa += g;
-        if (guanKa <= 1)
-        {
-            guanKa = 1;
-        }
-        else if (guanKa >= PlayerDataModel.GetInstance().GuanKaLevel - 1)
+        if (guanKa >= PlayerDataModel.GetInstance().GuanKaLevel - 1)
         {
             //关卡数不能超过主线关卡-1
             guanKa = PlayerDataModel.GetInstance().GuanKaLevel - 1;
+        }
+        if (guanKa <= 1)
+        {
+            guanKa = 1;
         }
         PlayerPrefs.SetInt("PaiQianGuanKa_Key", guanKa);
         SetWuZiAndText();

@@ -8,13 +8,16 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool started;
-		internal readonly List<Engine.Invocation> invokes = new List<Engine.Invocation>();
-		internal readonly List<Coroutine> coroutines = new List<Coroutine>();
+		internal List<Engine.Invocation> invokes = new List<Engine.Invocation>();
+		internal List<Coroutine> coroutines = new List<Coroutine>();
 
 		internal override void ResetState()
 		{
 			base.ResetState();
 			started = false;
+			// A copy made by Instantiate has its own Invoke and coroutine lists, not the original's.
+			invokes = new List<Engine.Invocation>();
+			coroutines = new List<Coroutine>();
 		}
 
 		public void Invoke(string methodName, float time) { InvokeRepeating(methodName, time, -1f); }

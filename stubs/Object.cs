@@ -29,7 +29,8 @@ namespace UnityEngine
 		public static void DontDestroyOnLoad(Object o)
 		{
 			GameObject go = o as GameObject ?? (o as Component)?.gameObject;
-			if (go != null) go.transform.root.gameObject.keep = true;
+			// As in Unity, only a root object is kept; for a child it does nothing.
+			if (go != null && go.transform.parent == null) go.keep = true;
 		}
 
 		public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }

@@ -48,7 +48,7 @@ public abstract class GameTest : IDisposable
 	protected static void Tap(string button)
 	{
 		Button b = Scenes.Active<Button>(button);
-		Assert.True(b != null, "no active button " + button);
+		Assert.True(b != null && b.interactable, "no active button " + button);
 		b.onClick.Invoke();
 		Engine.Frame(0.05f);
 	}
