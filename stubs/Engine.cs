@@ -209,7 +209,7 @@ namespace UnityEngine
 					if (!(c is MonoBehaviour b)) continue;
 					foreach (var f in Fields(b.GetType()))
 					{
-						if (f.IsInitOnly || f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) continue;
+						if (f.IsInitOnly || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) continue;
 						object v = f.GetValue(b);
 						Type type = f.FieldType;
 						if (v == null && type == typeof(string)) f.SetValue(b, "");
