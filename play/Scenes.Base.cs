@@ -11,7 +11,6 @@ public static partial class Scenes
 		GameObject xuanZeGO = Find("XuanZeGuanKa");
 		var xuanZe = xuanZeGO.GetComponent<XuanZeGuanKa>();
 		GameObject gameManagerGO = Find("GameManager");
-		string[] heroName = { "战士", "牧师", "弓箭手", "格斗家", "骑士", "法师" };
 		GameObject jiaYuan = Obj("JiaYuan", canvas);
 		GameObject gongNeng = Obj("JiaYuan_GongNeng", jiaYuan);
 
@@ -29,13 +28,6 @@ public static partial class Scenes
 			return p;
 		}
 		void OpenClose(GameObject parent, string name, GameObject panel) { Wire(parent, name, () => xuanZe.OpenCloseUI(panel)); }
-		// A script's own button: the object carries the script and the Button whose onClick calls it.
-		Button Press(GameObject go, UnityAction handler)
-		{
-			var b = go.AddComponent<Button>();
-			b.onClick.AddListener(handler);
-			return b;
-		}
 		// Level and dispatch drops: the k-th treasure (0..95) is hero k/16+1's treasure k%16+1; stage g drops 2g-2 and 2g-1.
 		GameObject BaoWuName(string name, GameObject parent, int k)
 		{
@@ -145,7 +137,7 @@ public static partial class Scenes
 		var zhaoMu = zhaoMuPanel.AddComponent<ZhaoMuManager>();
 		GameObject daTing = Obj("ZhaoMuDaTing", diTu);
 		daTing.AddComponent<ZhaoMuDaTing>();
-		Press(daTing, () => xuanZe.OpenCloseUI(zhaoMuPanel));
+		Click(daTing, () => xuanZe.OpenCloseUI(zhaoMuPanel));
 		zhaoMu.xuanZeGuanKaGO = xuanZeGO;
 		zhaoMu.zhaoMuDaTingGO = daTing;
 		zhaoMu.guanKaText = Label("GuanKa_Text", zhaoMuPanel);
@@ -273,7 +265,7 @@ public static partial class Scenes
 				duanZao.xuanZeGuanKaGO = xuanZeGO;
 				duanZao.heroID = h;
 				duanZao.baoWuID = b;
-				Press(Obj("Button", duanZao.gameObject), duanZao.DuanZao);
+				Click(Obj("Button", duanZao.gameObject), duanZao.DuanZao);
 			}
 			Tab(zhuangBeiPanel, "ZhuangBei_Tab_Hero0" + h, zhuangBeiYeMian, page);
 			Tab(duanZaoPanel, "DuanZao_Tab_Hero0" + h, duanZaoYeMian, duanZaoPage);
@@ -318,7 +310,7 @@ public static partial class Scenes
 				Set(anNiu, "heroID", h);
 				Set(anNiu, "heroName", heroName[h - 1]);
 				Set(anNiu, "jiaGe", jiaGe[f]);
-				Press(go, anNiu.OnClick);
+				Click(go, anNiu.OnClick);
 				if (f > 0)
 				{
 					int buttonID = (h - 1) * 2 + f;
@@ -345,7 +337,7 @@ public static partial class Scenes
 			chengJiu.touXiangSprite = new Sprite[4];
 			chengJiu.xingXingSprite = new Sprite[2];
 			chengJiu.buttonSprite = new Sprite[3];
-			Press(Obj("Button", chengJiu.gameObject), chengJiu.OnClick);
+			Click(Obj("Button", chengJiu.gameObject), chengJiu.OnClick);
 		}
 		#endregion
 
@@ -356,7 +348,7 @@ public static partial class Scenes
 		Set(yinYue, "xuanZeGuanKaGO", xuanZeGO);
 		yinYue.anNiuSprite = new Sprite[2];
 		yinYue.anNiuText = Label("Text", yinYueGO);
-		Press(yinYueGO, yinYue.OnClick);
+		Click(yinYueGO, yinYue.OnClick);
 		Wire(sheZhiPanel, "OnClickTuCao", xuanZe.OnClickTuCao);
 		Wire(sheZhiPanel, "OnClickGengDuo", xuanZe.OnClickGengDuo);
 		GameObject pingLun = Obj("PingLun_UI", jiaYuan, false);

@@ -140,7 +140,6 @@ public static partial class Scenes
 		upTap.spriteImage = new Sprite[2];
 
 		// Hero upgrades and unlocks.
-		string[] heroName = { "战士", "牧师", "弓箭手", "格斗家", "骑士", "法师" };
 		long[] heroCost = { 20, 50, 100, 200, 400, 800 };
 		int[] jieSuoJiaGe = { 10, 10, 20, 30, 40, 50 };
 		UP_Heros upHero01 = null;
