@@ -85,6 +85,27 @@ public class BattleTests : GameTest
 	}
 
 	[Fact]
+	public void ABrokenShieldStrikesTheBossBackOnceTheKnightsArtifactIsAtLevelFive()
+	{
+		Returning(("Hero01Level_Key", 1), ("ShenQi05Level_Key", 5));
+		long hp = Boss.bossHP;
+		Hero(1).AddShengDun();
+		Hero(1).BossHitHero(100);
+		Assert.True(Boss.bossHP < hp);
+		Assert.StartsWith("盾反：", TextOf("buffDunFanTeXiao/Text"));
+	}
+
+	[Fact]
+	public void ALoneConfusedArcherShootsTheBossNotHerself()
+	{
+		Returning(("Hero03Level_Key", 1));
+		long hp = Boss.bossHP;
+		Hero(3).heroIsHunLuan_Bool = true;
+		Engine.Run(3f);
+		Assert.True(Boss.bossHP < hp);
+	}
+
+	[Fact]
 	public void KilledBossDropsAChestThatOpensTheRewardScreenAndTheNextLevel()
 	{
 		PlayerPrefs.SetString("BossHP_Key", "1");
