@@ -11,21 +11,14 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public bool mute, loop;
-		public float volume = 1f, pitch = 1f;
-		/// <summary>The clip played last, by Play or PlayOneShot.</summary>
-		public AudioClip lastPlayed;
-		public bool isPlaying { get; private set; }
-		public void Play() { isPlaying = true; lastPlayed = clip; }
-		public void Stop() { isPlaying = false; }
-		public void PlayOneShot(AudioClip c) { lastPlayed = c; }
+		public bool mute;
+		public void Play() { }
 	}
 
 	public class Animator : Behaviour
 	{
 		readonly Dictionary<string, List<string>> animationEvents = new Dictionary<string, List<string>>();
 		public readonly List<string> triggers = new List<string>();
-		public float speed = 1f;
 
 		/// <summary>The animation that a trigger plays sends this function to the object, as an animation event.</summary>
 		public void AddEvent(string trigger, string functionName)
@@ -87,8 +80,6 @@ namespace UnityEngine.Events
 	{
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 		public void AddListener(UnityAction call) { listeners.Add(call); }
-		public void RemoveListener(UnityAction call) { listeners.Remove(call); }
-		public void RemoveAllListeners() { listeners.Clear(); }
 		public void Invoke() { foreach (var l in listeners.ToArray()) l(); }
 	}
 }

@@ -26,8 +26,6 @@ namespace UnityEngine
 			invokes.Add(new Engine.Invocation { method = methodName, due = Time.time + time, repeat = repeatRate });
 		}
 		public void CancelInvoke() { invokes.Clear(); }
-		public void CancelInvoke(string methodName) { invokes.RemoveAll(i => i.method == methodName); }
-		public bool IsInvoking(string methodName) { return invokes.Exists(i => i.method == methodName); }
 
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
@@ -37,7 +35,6 @@ namespace UnityEngine
 			c.Step();
 			return c;
 		}
-		public void StopCoroutine(Coroutine c) { if (c != null) c.done = true; }
 		public void StopAllCoroutines() { foreach (var c in coroutines) c.done = true; }
 	}
 

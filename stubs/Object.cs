@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine (not Unity itself): objects, components and the hierarchy,
 // only the members that the game's scripts call, enough for a console host to run them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -199,25 +198,20 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(); }
 	}
 
-	public class Transform : Component, IEnumerable
+	public class Transform : Component
 	{
 		internal Transform _parent;
 		internal readonly List<Transform> children = new List<Transform>();
-		public Vector3 localPosition, localScale = new Vector3(1, 1, 1);
-		public Quaternion localRotation = Quaternion.identity;
+		public Vector3 localPosition;
 
 		public Vector3 position
 		{
 			get { return _parent == null ? localPosition : _parent.position + localPosition; }
 			set { localPosition = _parent == null ? value : value - _parent.position; }
 		}
-		public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
 
 		public Transform parent { get { return _parent; } set { SetParent(value); } }
-		public Transform root { get { return _parent == null ? this : _parent.root; } }
 		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
-		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
 		public void SetParent(Transform p) { SetParent(p, true); }
 		public void SetParent(Transform p, bool worldPositionStays)
@@ -237,7 +231,6 @@ namespace UnityEngine
 			_parent.children.Insert(Math.Max(0, Math.Min(index, _parent.children.Count)), this);
 		}
 		public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-		public void SetAsFirstSibling() { SetSiblingIndex(0); }
 
 		// A path that nobody built stands for a blank child of the scene.
 		public Transform Find(string path)
@@ -260,14 +253,14 @@ namespace UnityEngine
 
 		internal void CopyFrom(Transform t)
 		{
-			localPosition = t.localPosition; localScale = t.localScale; localRotation = t.localRotation;
-			if (this is RectTransform r && t is RectTransform s) { r.anchoredPosition = s.anchoredPosition; r.sizeDelta = s.sizeDelta; }
+			localPosition = t.localPosition;
+			if (this is RectTransform r && t is RectTransform s) r.anchoredPosition = s.anchoredPosition;
 		}
 	}
 
 	public class RectTransform : Transform
 	{
-		public Vector2 anchoredPosition, sizeDelta;
+		public Vector2 anchoredPosition;
 	}
 
 	public class Behaviour : Component

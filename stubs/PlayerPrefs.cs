@@ -54,8 +54,5 @@ namespace UnityEngine
 			}
 			File.WriteAllLines(file, lines);
 		}
-
-		/// <summary>Forgets what is in memory, so that the next read loads the file again.</summary>
-		public static void Reload() { values = null; }
 	}
 }

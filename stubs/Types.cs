@@ -25,12 +25,6 @@ namespace UnityEngine
 		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
 	}
 
-	public struct Quaternion
-	{
-		public float x, y, z, w;
-		public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
-	}
-
 	public struct Color
 	{
 		public float r, g, b, a;
@@ -50,7 +44,6 @@ namespace UnityEngine
 		public static void InitState(int seed) { random = new System.Random(seed); }
 		public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
 		public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
-		public static float value { get { return (float)random.NextDouble(); } }
 	}
 
 	public static class Time

@@ -11,15 +11,13 @@ namespace UnityEngine
 		public static string server = Environment.GetEnvironmentVariable("WWW_SERVER");
 		static readonly HttpClient client = new HttpClient();
 		public string text { get; private set; }
-		public string error { get; private set; }
 		public bool isDone { get { return true; } }
 
 		public WWW(string url)
 		{
 			var uri = new Uri(url);
 			string local = (server ?? TimeServer.Start()).TrimEnd('/') + uri.PathAndQuery;
-			try { text = client.GetStringAsync(local).GetAwaiter().GetResult(); }
-			catch (HttpRequestException e) { error = e.Message; text = ""; }
+			text = client.GetStringAsync(local).GetAwaiter().GetResult();
 		}
 	}
 }
