@@ -13,7 +13,6 @@ namespace UnityEngine
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-		static readonly List<KeyValuePair<Object, float>> destroyLater = new List<KeyValuePair<Object, float>>();
 		internal static readonly List<Action> later = new List<Action>();
 		static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 		internal static bool loading;
@@ -30,7 +29,7 @@ namespace UnityEngine
 		/// <summary>Forgets every object and resets the clock, as a fresh start of the player.</summary>
 		public static void Reset()
 		{
-			objects.Clear(); behaviours.Clear(); destroyLater.Clear(); later.Clear(); errors.Clear();
+			objects.Clear(); behaviours.Clear(); later.Clear(); errors.Clear();
 			pendingScene = null; loadedScene = null;
 			Time.time = Time.deltaTime = Time.realtimeSinceStartup = 0f; Time.timeScale = 1f; Time.frameCount = 0;
 		}
@@ -80,8 +79,6 @@ namespace UnityEngine
 				later.Remove(a);
 				a();
 			}
-			foreach (var d in destroyLater.ToArray())
-				if (d.Value <= Time.time) { destroyLater.Remove(d); Destroy(d.Key); }
 			if (pendingScene != null) Load(pendingScene);
 		}
 
@@ -161,11 +158,6 @@ namespace UnityEngine
 				c.gameObject.components.Remove(c);
 			}
 			else o.destroyed = true;
-		}
-
-		internal static void DestroyLater(Object o, float t)
-		{
-			destroyLater.Add(new KeyValuePair<Object, float>(o, Time.time + t));
 		}
 
 		internal static object MemberwiseCopy(object o)

@@ -24,7 +24,6 @@ namespace UnityEngine
 		public override string ToString() { return name; }
 
 		public static void Destroy(Object o) { Engine.Destroy(o); }
-		public static void Destroy(Object o, float t) { Engine.DestroyLater(o, t); }
 		public static void DontDestroyOnLoad(Object o)
 		{
 			GameObject go = o as GameObject ?? (o as Component)?.gameObject;
@@ -53,7 +52,6 @@ namespace UnityEngine
 		public Transform transform { get; }
 		public GameObject gameObject { get { return this; } }
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name)
 		{
 			this.name = name;
