@@ -35,7 +35,7 @@ public static class Program
 				{
 					// A handler that throws is logged, as Unity logs it, and the game goes on.
 					try { button.onClick.Invoke(); }
-					catch (Exception e) { Engine.errors.Add(e); Debug.Log("Exception: " + e); }
+					catch (Exception e) { Engine.Log(e); }
 					Engine.Frame(0.05f);
 				}
 			}

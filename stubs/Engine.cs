@@ -101,7 +101,8 @@ namespace UnityEngine
 			catch (Exception e) { c.done = true; Log(e); }
 		}
 
-		static void Log(Exception e)
+		/// <summary>Logs an exception that a script threw, as Unity does, and keeps it in errors.</summary>
+		public static void Log(Exception e)
 		{
 			errors.Add(e);
 			Debug.Log("Exception: " + e);
