@@ -363,7 +363,7 @@ public static partial class Scenes
 		free.jieMianID = 1;
 		free.xuanZeGuanKaGO = xuanZeGO;
 		free.freenZuanShiButton = Wire(zuanShiPanel, "FreeZuanShi_1", free.GuanKanGuangGao);
-		var inApp = Obj("InAppManager", zuanShiPanel).AddComponent<InAppManager>();
+		var inApp = Obj("InAppManager", jiaYuan).AddComponent<InAppManager>();   // loads the store when the level loads
 		inApp.gameManagerGO = gameManagerGO;
 		string[] jiaGeText = { "￥6", "￥12", "￥60" };
 		for (int i = 1; i <= 3; i++)

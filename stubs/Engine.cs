@@ -21,6 +21,8 @@ namespace UnityEngine
 		/// <summary>Builds the named scene's objects; Application.LoadLevel hands the name on here.</summary>
 		public static Action<string> SceneLoader;
 		public static string loadedScene;
+		/// <summary>How many scene loads there have been, so that a host runs each one's first frame.</summary>
+		public static int loads;
 		/// <summary>Exceptions that scripts threw, logged as Unity logs them; the frame goes on.</summary>
 		public static readonly List<Exception> errors = new List<Exception>();
 
@@ -42,6 +44,7 @@ namespace UnityEngine
 				if (go.transform.parent == null && !go.keep) Destroy(go);
 			int first = objects.Count;
 			loadedScene = scene;
+			loads++;
 			loading = true;
 			try { SceneLoader?.Invoke(scene); }
 			finally { loading = false; }

@@ -347,6 +347,19 @@ public class BattleTests : GameTest
 	}
 
 	[Fact]
+	public void LeavingTheGameAndComingBackPaysOfflineExp()
+	{
+		Returning();
+		PlayerPrefs.SetString("LiXianJiangLi_Time_Key", "1");
+		Program.SwitchAway(true);
+		Assert.InRange(long.Parse(PlayerPrefs.GetString("LiXianJiangLi_Time_Key")), Now() - 5000, Now());
+		PlayerPrefs.SetString("LiXianJiangLi_Time_Key", (Now() - 3 * 60000 - 1000).ToString());
+		Program.SwitchAway(false);
+		Assert.Equal(3, Data.EXP);
+		Assert.Equal("获得离线经验+3", TiShi);
+	}
+
+	[Fact]
 	public void OfflineExpIsMinutesAwayTimesLevelTimesPowerCappedAtADay()
 	{
 		PlayerPrefs.SetString("TapCiShu_Key", "5");
