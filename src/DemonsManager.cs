@@ -2092,8 +2092,10 @@ public class DemonsManager : MonoBehaviour {
 
     private void JiangLiJieMian()
     {
-        // Clearing the saved HP makes the next Start load the next boss at full max HP.
+        // Clearing the saved HP and fight time makes the next Start load the next boss at full max HP
+        // with its timer at 0.
         PlayerPrefs.DeleteKey("BossHP_Key");
+        PlayerPrefs.DeleteKey("BossTime_Float_Key");
 
         GameGUI.instance.OpenJiangLiJieMian();
 
@@ -2556,16 +2558,17 @@ public class DemonsManager : MonoBehaviour {
                 herosList[0].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
                 break;
             case 2:
-                herosList[0].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
-                herosList[1].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
+                foreach (GameObject hero in new List<GameObject>(herosList))
+                    hero.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
                 break;
             default:
                 List<int> a = new List<int>();
 
                 a = GetRandomNumberList(0, herosList.Count - 1, 2);
 
+                GameObject hero02 = herosList[a[1]];
                 herosList[a[0]].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
-                herosList[a[1]].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
+                hero02.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
                 break;
         }
     }
@@ -2620,15 +2623,15 @@ public class DemonsManager : MonoBehaviour {
     //全體火焰
     private void JN_HuoYan()
     {
-        for (int i = 0; i < herosList.Count; i++)
+        foreach (GameObject hero in new List<GameObject>(herosList))
         {
             // Fire first ends a hero's freeze (type 4), then deals the skill damage. Frozen heroes
             // are thawed before they take the hit.
-            if (herosList[i].GetComponent<HeroManager>().heroIsBingDong_Bool == true)
+            if (hero.GetComponent<HeroManager>().heroIsBingDong_Bool == true)
             {
-                herosList[i].GetComponent<HeroManager>().Buf_JieShu(4);
+                hero.GetComponent<HeroManager>().Buf_JieShu(4);
             }
-            herosList[i].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
+            hero.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
         }
     }
 
@@ -2647,10 +2650,10 @@ public class DemonsManager : MonoBehaviour {
 
     private void JN_BingDong()
     {
-        for (int i = 0; i < herosList.Count; i++)
+        foreach (GameObject hero in new List<GameObject>(herosList))
         {
             // All heroes take damage first. The freeze follows 0.2 s later in JieBing.
-            herosList[i].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
+            hero.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
         }
         Invoke("JieBing", 0.2f);
     }

@@ -85,6 +85,21 @@ public class BattleTests : GameTest
 	}
 
 	[Fact]
+	public void ABossSkillThatKillsItsFirstTargetStillHitsTheOthers()
+	{
+		UnityEngine.Random.InitState(1);
+		Returning(("Level_Key", 2), ("Hero01Level_Key", 1), ("Hero02Level_Key", 1), ("Hero03Level_Key", 1), ("Hero04Level_Key", 1));
+		foreach (string jiNeng in new[] { "JN_HuoYan", "JN_BingDong", "JN_PiKan" })
+		{
+			var heros = Boss.herosList.ConvertAll(h => h.GetComponent<HeroManager>());
+			heros[0].HeroHP = 1;
+			Boss.gameObject.SendMessage(jiNeng);
+			Assert.True(heros[0].heroIsDead_Bool, jiNeng);
+			Assert.All(heros.GetRange(1, heros.Count - 1), h => Assert.True(h.HeroHP < h.HeroHPMax, jiNeng));
+		}
+	}
+
+	[Fact]
 	public void ABrokenShieldStrikesTheBossBackOnceTheKnightsArtifactIsAtLevelFive()
 	{
 		Returning(("Hero01Level_Key", 1), ("ShenQi05Level_Key", 5));
@@ -109,10 +124,11 @@ public class BattleTests : GameTest
 	public void KilledBossDropsAChestThatOpensTheRewardScreenAndTheNextLevel()
 	{
 		PlayerPrefs.SetString("BossHP_Key", "1");
+		PlayerPrefs.SetFloat("BossTime_Float_Key", 20f);
 		Returning();
 		Tap("Demons");
 		Assert.True(Boss.isDead);
-		Assert.Equal(0.1f, PlayerPrefs.GetFloat("Boss01BestTime_01_Key"), 2);
+		Assert.Equal(20.1f, PlayerPrefs.GetFloat("Boss01BestTime_01_Key"), 2);
 		Tap("Demons");
 		Engine.Run(1.1f);
 		Assert.Equal("经验+3000", TextOf("JiangLi_EXP/Name/Name_Text"));
@@ -127,6 +143,7 @@ public class BattleTests : GameTest
 		Load("Level_01");
 		Assert.Equal("Boss-2：黄鳝恶魔(普通)", TextOf("demonsName_Text"));
 		Assert.Equal("1.0万/1.0万", TextOf("Demons_HP_Text"));
+		Assert.InRange(Boss.bossTime_Float, 0f, 0.1f);
 	}
 
 	[Fact]
