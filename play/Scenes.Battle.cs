@@ -71,7 +71,6 @@ public static partial class Scenes
 		// The boss is its own button (DemonsManager takes its Button); the chest comes after the death animation.
 		Click(demonsGO, demons.OnClick);
 		demonsGO.GetComponent<Animator>().AddEvent("DeadDongHua", "BaoXiangChuXian");
-		demons.bossHP = 1;   // alive until Start loads the level's boss
 		demons.bossSprite = new Sprite[49];
 		Set(demons, "beiJingSprite_Arry", new Sprite[9]);
 		Set(demons, "bossImageGO", Find("Demons_Image"));

@@ -1250,6 +1250,8 @@ public class DemonsManager : MonoBehaviour {
         // together with HP in SaveHP.
         bossTime_Float = PlayerPrefs.GetFloat("BossTime_Float_Key", 0);
 
+        BossIsDead();
+
         bossXueTiao_Float = bossHP / bossHP_Max;
 
         // SetHP divides in float and overwrites bossXueTiao_Float, so the bar shows the true
@@ -1299,8 +1301,6 @@ public class DemonsManager : MonoBehaviour {
         baoXiangHP = 1;
         baoXiangIsOpen = false;
         baoXiangIsChuXian = false;
-
-        BossIsDead();
 
         bossImage = bossImageGO.GetComponent<Image>();
 
@@ -1732,10 +1732,9 @@ public class DemonsManager : MonoBehaviour {
         }
         else
         {
-            // The boss loses exactly demage. The EXP, output and popup text use (demage +
-            // Hero05BaoWus_Damage) × ShenQi05Level instead. For example, demage 100, BaoWus 20 and
-            // level 3 remove 100 HP but credit 360.
-            bossHP = bossHP - demage;
+            // The boss loses (demage + Hero05BaoWus_Damage) × ShenQi05Level, as the EXP, output
+            // and popup text show. For example, demage 100, BaoWus 20 and level 3 remove 360 HP.
+            bossHP = bossHP - (demage + PlayerDataModel.GetInstance().Hero05BaoWus_Damage) * PlayerDataModel.GetInstance().ShenQi05Level;
             PlayerDataModel.GetInstance().AddEXP((demage + PlayerDataModel.GetInstance().Hero05BaoWus_Damage) * PlayerDataModel.GetInstance().ShenQi05Level);
             PlayerDataModel.GetInstance().AddHero05ShuChu((demage + PlayerDataModel.GetInstance().Hero05BaoWus_Damage) * PlayerDataModel.GetInstance().ShenQi05Level);
             buffDunFanText.text = "盾反：" + PlayerDataModel.humanReadableByteCount((demage + PlayerDataModel.GetInstance().Hero05BaoWus_Damage) * PlayerDataModel.GetInstance().ShenQi05Level);
@@ -1839,14 +1838,14 @@ public class DemonsManager : MonoBehaviour {
 
     private void ShengDunXiaoShi()
     {
+        i_ShengDun = 0;
         shengDunAnimator.SetTrigger("XiaoShi");
         isShengDun = false;
     }
 
     private void ShengDunPoSun()
     {
-        // Only a tap or a hero hit breaks the shield this way, and only this path resets the
-        // shield timer.
+        // Only a tap or a hero hit breaks the shield this way.
         i_ShengDun = 0;
         shengDunAnimator.SetTrigger("PoSun");
         isShengDun = false;

@@ -3,6 +3,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.Advertisements;
+using UnityEngine.Events;
 using UnityEngine.UI;
 
 /// <summary>
@@ -510,7 +511,7 @@ public class HeroManager : MonoBehaviour {
 
         if (heroNuQiKuang == null)
         {
-            heroNuQiKuang = transform.Find("TouXiang/ShanGuang").GetComponent<GameObject>();
+            heroNuQiKuang = transform.Find("TouXiang/ShanGuang").gameObject;
         }
         // The rage frame stays hidden until rage fills in Update.
         heroNuQiKuang.SetActive(false);
@@ -786,9 +787,9 @@ public class HeroManager : MonoBehaviour {
             {
                 gameGUI.OpenCloseUI(gameGUI.fuHuo);
                 // Records which hero the popup is for. Listeners from every hero share the same
-                // button, and the ID check below lets only the recorded hero revive.
+                // button, one each, and the ID check below lets only the recorded hero revive.
                 GameManager.instance.HeroFuHuoID = heroID;
-                fuHuoButton.onClick.AddListener(delegate ()
+                UnityAction fuHuo = delegate ()
                 {
                     if (GameManager.instance.HeroFuHuoID == heroID)
                     {
@@ -798,7 +799,9 @@ public class HeroManager : MonoBehaviour {
                     {
                         return;
                     }
-                });
+                };
+                fuHuoButton.onClick.RemoveListener(fuHuo);
+                fuHuoButton.onClick.AddListener(fuHuo);
             }
             else
             {
@@ -1271,7 +1274,7 @@ public class HeroManager : MonoBehaviour {
             }
             else
             {
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(gongJiLi / 2);
+                PlayerList_01[Random.Range(0, PlayerList_01.Count)].GetComponent<HeroManager>().BossHitHero(gongJiLi / 2);
             }
         }
         else
@@ -1603,7 +1606,7 @@ public class HeroManager : MonoBehaviour {
             }
             else
             {
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(heroDamage/2);
+                PlayerList_03[Random.Range(0, PlayerList_03.Count)].GetComponent<HeroManager>().BossHitHero(heroDamage/2);
             }
         }
         else
@@ -1778,7 +1781,7 @@ public class HeroManager : MonoBehaviour {
             else
             {
                 // Confused hero 4 hits a teammate for a third.
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(gongJiLi/3);
+                PlayerList_04[Random.Range(0, PlayerList_04.Count)].GetComponent<HeroManager>().BossHitHero(gongJiLi/3);
             }
         }
         else
@@ -1924,7 +1927,7 @@ public class HeroManager : MonoBehaviour {
             {
                 //圣盾
                 demonsManager.AddShengDun();
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(gongJiLi/4);
+                PlayerList_05[Random.Range(0, PlayerList_05.Count)].GetComponent<HeroManager>().BossHitHero(gongJiLi/4);
             }
         }
         else
@@ -2071,7 +2074,7 @@ public class HeroManager : MonoBehaviour {
             else
             {
                 // Confused hero 6 hits a teammate for a fifth.
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(gongJiLi/5);
+                PlayerList_06[Random.Range(0, PlayerList_06.Count)].GetComponent<HeroManager>().BossHitHero(gongJiLi/5);
             }
         }
         else
@@ -2208,7 +2211,7 @@ public class HeroManager : MonoBehaviour {
             else
             {
                 // Confused elemental hits a teammate for half.
-                demonsManager.herosList[Random.Range(0, demonsManager.herosList.Count - 1)].GetComponent<HeroManager>().BossHitHero(gongJiLi / 2);
+                PlayerList_01[Random.Range(0, PlayerList_01.Count)].GetComponent<HeroManager>().BossHitHero(gongJiLi / 2);
             }
         }
         else

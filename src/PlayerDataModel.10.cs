@@ -410,6 +410,8 @@ public partial class PlayerDataModel
     private static long hero03UpCost = 5;
     //生命
     private static long hero03HP_JiBen = 30;
+    //皮肤加成
+    private static long hero03PiFuJiaCheng = 1;
     private static long hero03HPMax = (hero03HP_JiBen + hero03UpCost * (hero03Level - 1) + hero03BaoWus_HP) * hero03PiFuJiaCheng;
     //伤害
     private static long hero03Damage_JiBen = 6;
@@ -557,9 +559,6 @@ public partial class PlayerDataModel
     private static int hero03FuZhuang_02 = PlayerPrefs.GetInt("Hero03FuZhuang_02_Key", 0);
 
 
-    //皮肤加成
-    private static long hero03PiFuJiaCheng = 1;
-
     /// //////////英雄4/////////
     //暴击加成
     private static float hero04KuangBaoJiaCheng_CD = 1f;
@@ -575,6 +574,8 @@ public partial class PlayerDataModel
     private static long hero04UpCost = 6;
     //生命
     private static long hero04HP_JiBen = 30;
+    //皮肤加成
+    private static long hero04PiFuJiaCheng = 1;
     private static long hero04HPMax = (hero04HP_JiBen + hero04UpCost * (hero04Level - 1) + hero04BaoWus_HP) * hero04PiFuJiaCheng;
     //伤害
     private static long hero04Damage_JiBen = 6;
@@ -722,9 +723,6 @@ public partial class PlayerDataModel
     private static int hero04FuZhuang_02 = PlayerPrefs.GetInt("Hero04FuZhuang_02_Key", 0);
 
 
-    //皮肤加成
-    private static long hero04PiFuJiaCheng = 1;
-
     /// //////////英雄5/////////
     //暴击加成
     private static float hero05KuangBaoJiaCheng_CD = 1f;
@@ -740,6 +738,8 @@ public partial class PlayerDataModel
     private static long hero05UpCost = 7;
     //生命
     private static long hero05HP_JiBen = 30;
+    //皮肤加成
+    private static long hero05PiFuJiaCheng = 1;
     private static long hero05HPMax = (hero05HP_JiBen + hero05UpCost * (hero05Level - 1) + hero05BaoWus_HP) * hero05PiFuJiaCheng;
     //伤害
     private static long hero05Damage_JiBen = 6;
@@ -887,9 +887,6 @@ public partial class PlayerDataModel
     private static int hero05FuZhuang_02 = PlayerPrefs.GetInt("Hero05FuZhuang_02_Key", 0);
 
 
-    //皮肤加成
-    private static long hero05PiFuJiaCheng = 1;
-
     /// //////////英雄6/////////
     //暴击加成
     private static float hero06KuangBaoJiaCheng_CD = 1f;
@@ -905,6 +902,8 @@ public partial class PlayerDataModel
     private static long hero06UpCost = 8;
     //生命
     private static long hero06HP_JiBen = 30;
+    //皮肤加成
+    private static long hero06PiFuJiaCheng = 1;
     private static long hero06HPMax = (hero06HP_JiBen + hero06UpCost * (hero06Level - 1) + hero06BaoWus_HP) * hero06PiFuJiaCheng;
     //伤害
     private static long hero06Damage_JiBen = 6;
@@ -1052,9 +1051,6 @@ public partial class PlayerDataModel
 
     private static int hero06FuZhuang_02 = PlayerPrefs.GetInt("Hero06FuZhuang_02_Key", 0);
 
-
-    //皮肤加成
-    private static long hero06PiFuJiaCheng = 1;
 
 
     /// <summary>

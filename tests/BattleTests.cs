@@ -32,6 +32,7 @@ public class BattleTests : GameTest
 		Returning(("TapLevel_Key", 3));
 		Tap("Demons");
 		Assert.Equal("4991/5000", TextOf("Demons_HP_Text"));
+		Assert.False(Boss.isDead);
 		Assert.Equal(9, Data.EXP);
 		Assert.Equal(41, Data.TapCiShu);
 		Assert.Equal("4991", PlayerPrefs.GetString("BossHP_Key"));
@@ -111,13 +112,20 @@ public class BattleTests : GameTest
 	}
 
 	[Fact]
-	public void ALoneConfusedArcherShootsTheBossNotHerself()
+	public void AConfusedArcherShootsATeammateOrWhenAloneTheBossButNeverHerself()
 	{
 		Returning(("Hero03Level_Key", 1));
 		long hp = Boss.bossHP;
 		Hero(3).heroIsHunLuan_Bool = true;
 		Engine.Run(3f);
 		Assert.True(Boss.bossHP < hp);
+
+		Returning(("Hero04Level_Key", 1));
+		Assert.Equal(Hero(3).gameObject, Boss.herosList[0]);
+		Hero(3).heroIsHunLuan_Bool = true;
+		Hero(3).gameObject.SendMessage("Hero03Hit");
+		Assert.Equal(Hero(3).HeroHPMax, Hero(3).HeroHP);
+		Assert.True(Hero(4).HeroHP < Hero(4).HeroHPMax);
 	}
 
 	[Fact]

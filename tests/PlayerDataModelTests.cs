@@ -54,4 +54,10 @@ public class PlayerDataModelTests : GameTest
 		Assert.Equal(hp * 4, Data.Hero05HPMax);
 		Assert.Equal(damage * 4, Data.Hero05Damage);
 	}
+
+	[Fact]
+	public void EveryHeroHasMaxHpBeforeTheSaveIsApplied()
+	{
+		Assert.All(new[] { Data.Hero03HPMax, Data.Hero04HPMax, Data.Hero05HPMax, Data.Hero06HPMax }, hp => Assert.True(hp > 0));
+	}
 }
