@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Events;
 using UnityEngine.UI;
 
 /// <summary>
@@ -123,10 +124,10 @@ public class FuZhuangAnNiu : MonoBehaviour {
                 }
                 else
                 {
-                    // The equip button is shared by every outfit button, and each click adds
-                    // another listener to it. The guard inside lets only the listener of the
+                    // The equip button is shared by every outfit button, and each click replaces
+                    // this button's listener on it. The guard inside lets only the listener of the
                     // currently selected outfit act, and only while the hero is unlocked.
-                    zhuangBeiButton.onClick.AddListener(() => {
+                    UnityAction zhuangBei = () => {
                         if (fuZhuangManager.xuanZeID == bianHaoID && isJieSuo)
                         {
                             ZhuangBei();
@@ -134,7 +135,9 @@ public class FuZhuangAnNiu : MonoBehaviour {
                         else
                         {
                         }
-                    });
+                    };
+                    zhuangBeiButton.onClick.RemoveListener(zhuangBei);
+                    zhuangBeiButton.onClick.AddListener(zhuangBei);
                 }
             }
             else

@@ -56,8 +56,8 @@ public class JiangLiZhuangBei : MonoBehaviour
 	/// <summary>
 	/// Public, so other code can call it directly. Each call adds the items to the model again. It
 	/// relies on Init having run already, or the label and badge fields are still null. Badges are
-	/// only ever switched on here and never off. A second call, or an entry whose badges start
-	/// active, can leave more than one badge showing.
+	/// only ever switched on here; Init switches them off. A second call without Init can leave
+	/// more than one badge showing.
 	/// </summary>
 	public void AddZhuangBeiLevel()
 	{
@@ -1977,6 +1977,10 @@ public class JiangLiZhuangBei : MonoBehaviour
 		// Same lookup rule. If any of the lookups in Init throws, the grant in OnEnable never runs
 		// for that enable.
 		levelMaxGO = base.gameObject.transform.Find("Max_Image").gameObject;
+		// The badges of an earlier enable are switched off, so each grant shows only its own.
+		jieSuoGO.SetActive(false);
+		shengJiGO.SetActive(false);
+		levelMaxGO.SetActive(false);
 	}
 	void Update ()
 	{

@@ -19,13 +19,13 @@ public class ShenQiJiNengButton : MonoBehaviour {
 	Button myButton;
 
 	/// <summary>
-	/// Runs on every enable, and each run adds one more OpenTiShi listener to the button, since
-	/// none is ever removed.
+	/// Runs on every enable, and each run replaces the OpenTiShi listener of the one before.
 	/// </summary>
 	void OnEnable () {
 		Init ();
 		GetShenQiLevel ();
 		IsJieSuo ();
+		myButton.onClick.RemoveListener(OpenTiShi);
 		myButton.onClick.AddListener(OpenTiShi);
 	}
 

@@ -40,9 +40,8 @@ public class TuJian_Hero : MonoBehaviour
         Init();
         dangQianYe = 1;
         PanDuanImage();
-        // Start shows element 0 of hero01Sprite. XianShiImage is not called here, so the ZhuangBei
-        // index is first used on the first page turn.
-        image.sprite = hero01Sprite[dangQianYe - 1];
+        // Start shows the first hero's sprite for its ZhuangBei index, as a page turn does.
+        XianShiImage();
         dangQianText.text = dangQianYe.ToString() + "/6";
     }
     /// <summary>

@@ -63,9 +63,10 @@ public class ZhuangBeiAnNiu : MonoBehaviour
             levelGO.SetActive(true);
             iconImage.color = new Color(1, 1, 1, 1f);
         }
-        // A listener is added on every enable and none is removed in this class, so the press
-        // handler is registered once per OnEnable call.
-        myButton.onClick.AddListener(delegate() { OnClick(); });
+        // The listener of an earlier enable is removed first, so the press handler is registered
+        // once however often the slot is enabled.
+        myButton.onClick.RemoveListener(OnClick);
+        myButton.onClick.AddListener(OnClick);
         
     }
     //等级满后显示红色，没有满显示绿色
