@@ -26,6 +26,7 @@ public class GameManager : MonoBehaviour
 	string timeKey = "LiXianJiangLi_Time_Key";
 
 	long timeJiangLi;
+	bool isJieSuan;	//离线结算是否进行中
 
 	int heroFuHuoID;	
 	public int HeroFuHuoID {
@@ -54,6 +55,10 @@ public class GameManager : MonoBehaviour
 		Debug.Log ("获取网络时间");
 		WWW www = new WWW ("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
 		yield return www;
+		// With no network time there is nothing to save or settle.
+		if (!string.IsNullOrEmpty (www.error)) {
+			yield break;
+		}
 		Debug.Log ("保存");
 		string timeStr = www.text.Substring (2);
 		long time = System.Convert.ToInt64 (timeStr);
@@ -74,14 +79,25 @@ public class GameManager : MonoBehaviour
 	/// <returns>The span.</returns>
 	IEnumerator TimeSpan ()
 	{
+		// Start and the focus at launch both ask for it: one settlement at a time.
+		if (isJieSuan) {
+			yield break;
+		}
+		isJieSuan = true;
 		Debug.Log ("获取网络时间！！！");
 		WWW www = new WWW ("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
 		yield return www;
+		isJieSuan = false;
+		// With no network time there is nothing to save or settle.
+		if (!string.IsNullOrEmpty (www.error)) {
+			yield break;
+		}
 		Debug.Log ("获取成功");
 		string timeStr = www.text.Substring (2);
 		long time_BenDi = System.Convert.ToInt64 (timeStr);
 		Debug.Log (timeStr);
-		long time = System.Convert.ToInt64 (PlayerPrefs.GetString (timeKey, "1500983977614"));
+		// With no saved time (a new game) there was no time away.
+		long time = System.Convert.ToInt64 (PlayerPrefs.GetString (timeKey, time_BenDi.ToString ()));
 		Debug.Log (time.ToString ());
 		PlayerDataModel.GetInstance ().GetZhanDouLi ();
 		if ((time_BenDi - time) / 60000 <= 1) {

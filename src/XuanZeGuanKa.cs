@@ -159,11 +159,17 @@ public class XuanZeGuanKa : MonoBehaviour
     private Text liXianKuangShiText;    //...文本
     private string timeKey = "TimeWuZi_Key";
     bool isPaused;  //游戏是否暂停（最小化）
+    bool isJieSuan; //离线结算是否进行中
 
     IEnumerator GetWangLuoTime()
     {
         WWW www = new WWW("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
         yield return www;
+        // With no network time there is nothing to save or settle.
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            yield break;
+        }
 
         string timeStr = www.text.Substring(2);
         double time = Convert.ToDouble(timeStr);
@@ -175,9 +181,21 @@ public class XuanZeGuanKa : MonoBehaviour
     }
     IEnumerator TimeSpan()
     {
+        // Start and the focus at launch both ask for it: one settlement at a time.
+        if (isJieSuan)
+        {
+            yield break;
+        }
+        isJieSuan = true;
         Debug.Log("正在获取网络时间");
         WWW www = new WWW("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
         yield return www;
+        isJieSuan = false;
+        // With no network time there is nothing to save or settle.
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            yield break;
+        }
         Debug.Log("获取成功");
 
         string timeStr = www.text.Substring(2);
@@ -240,7 +258,8 @@ public class XuanZeGuanKa : MonoBehaviour
                     }
                     else
                     {
-                        kuCunTiShiGo.SetActive(false);
+                        // The wood store may be full although the ore store is not.
+                        kuCunTiShiGo.SetActive(PlayerDataModel.GetInstance().MuCaiShuLiang == PlayerDataModel.GetInstance().FaMuChangKuCun_Max);
                     }
                 }
 
@@ -266,6 +285,11 @@ public class XuanZeGuanKa : MonoBehaviour
     void OnApplicationPause(bool pauseStatus)
     {
         isPaused = pauseStatus;
+        if (isPaused)
+        {
+            //存储离开的时间
+            GetTime();
+        }
     }
     void OnApplicationQuit()
     {
@@ -682,6 +706,7 @@ public class XuanZeGuanKa : MonoBehaviour
                 {
                     bossName = "???";
                     bossHP = "????";
+                    bossBestTime = 99999999;
                 }
                 break;
             default:

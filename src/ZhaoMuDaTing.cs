@@ -28,6 +28,11 @@ public class ZhaoMuDaTing : MonoBehaviour
         WWW www = new WWW("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
 
         yield return www;
+        // With no network time there is nothing to store or count.
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            yield break;
+        }
 
         string timeStr = www.text.Substring(2);
 
@@ -59,6 +64,11 @@ public class ZhaoMuDaTing : MonoBehaviour
         WWW www = new WWW("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
 
         yield return www;
+        // With no network time there is nothing to store or count.
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            yield break;
+        }
         Debug.Log("获取成功");
         //当前时间（本地）
         string timeStr = www.text.Substring(2);
@@ -66,7 +76,9 @@ public class ZhaoMuDaTing : MonoBehaviour
         long time_BenDi = Convert.ToInt64(timeStr);
 
         //上次存储的时间
-        long time = Convert.ToInt64(PlayerPrefs.GetString(timeKey, "1500983977614"));
+        // A trip whose start is not stored yet (its request failed or has not come back) starts now.
+        long time = Convert.ToInt64(PlayerPrefs.GetString(timeKey, timeStr));
+        PlayerPrefs.SetString(timeKey, time.ToString());
 
 
         shiJianCha = PlayerDataModel.GetInstance().PaiQianTime - (time_BenDi - time) / 60000;

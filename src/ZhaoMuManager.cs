@@ -464,7 +464,7 @@ public class ZhaoMuManager : MonoBehaviour
 
     /// <summary>
     /// Resources are deducted and the state is set to 1 before the time request is sent. The start
-    /// time is stored only after the response arrives, and the countdown starts only after that.
+    /// time is stored when the response arrives, or by the countdown's next refresh when it fails.
     /// </summary>
     IEnumerator KaiShiPaiQian()
     {
@@ -484,9 +484,17 @@ public class ZhaoMuManager : MonoBehaviour
 
             PanDuanZhuangTai();
 
+            // The last trip's start goes, so that until this one's is stored the countdown starts it.
+            PlayerPrefs.DeleteKey("Time_PaiQian_Key");
+
             WWW www = new WWW("http://www.hko.gov.hk/cgi-bin/gts/time5a.pr?a=1");
 
             yield return www;
+            // With no network time the countdown stores the start on its next refresh.
+            if (!string.IsNullOrEmpty(www.error))
+            {
+                yield break;
+            }
 
             string timeStr = www.text.Substring(2);
 

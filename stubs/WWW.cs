@@ -11,13 +11,16 @@ namespace UnityEngine
 		public static string server = Environment.GetEnvironmentVariable("WWW_SERVER");
 		static readonly HttpClient client = new HttpClient();
 		public string text { get; private set; }
+		/// <summary>Why the request failed, or null; the text is then empty, as in Unity.</summary>
+		public string error { get; private set; }
 		public bool isDone { get { return true; } }
 
 		public WWW(string url)
 		{
 			var uri = new Uri(url);
 			string local = (server ?? TimeServer.Start()).TrimEnd('/') + uri.PathAndQuery;
-			text = client.GetStringAsync(local).GetAwaiter().GetResult();
+			try { text = client.GetStringAsync(local).GetAwaiter().GetResult(); }
+			catch (HttpRequestException e) { text = ""; error = e.Message; }
 		}
 	}
 }

@@ -96,7 +96,7 @@ public class BaseTests : GameTest
 	{
 		Enter(("TapCiShu_Key", "5"), ("JiaYuanLevel_Key", 2), ("FaMuChangLevel_Key", 1), ("KuangShiChangLevel", 2),
 			("RenKou_FaMuChang_Key", 1), ("RenKou_KuangChang_Key", 1), ("TimeWuZi_Key", MinutesAgo(10)));
-		Engine.Frame(0.05f);
+		Program.SwitchAway(false);   // the focus that comes with the start pays nothing more
 		Assert.True(Shown("LiXianWuZi"));
 		Assert.Equal("200", TextOf("LiXianMuCai/Text"));
 		Assert.Equal("120", TextOf("LiXianKuangShi/Text"));
@@ -104,6 +104,9 @@ public class BaseTests : GameTest
 		Assert.Equal(120, Data.KuangShiShuLiang);
 		Tap("CloseLiXianWuZi");
 		Assert.False(Shown("LiXianWuZi"));
+		PlayerPrefs.SetString("TimeWuZi_Key", MinutesAgo(60));
+		Program.SwitchAway(true);
+		Assert.InRange(long.Parse(PlayerPrefs.GetString("TimeWuZi_Key")), long.Parse(MinutesAgo(0)) - 5000, long.Parse(MinutesAgo(0)));
 
 		// Back within a minute: nothing is paid.
 		Enter(("TimeWuZi_Key", MinutesAgo(0)));
@@ -187,6 +190,22 @@ public class BaseTests : GameTest
 		Assert.Equal(0, Data.PaiQianZhuangTai);
 		Engine.Run(6.1f);
 		Assert.False(Shown("PaiQianChengGong_UI"));
+
+		// A trip started while the time site cannot be reached counts from the next answer.
+		string server = WWW.server;
+		try
+		{
+			WWW.server = "http://127.0.0.1:1";
+			Tap("PaiQian");
+			Program.SwitchAway(true);
+			Program.SwitchAway(false);
+			Engine.Run(10f);
+			Assert.Equal(1, Data.PaiQianZhuangTai);
+		}
+		finally { WWW.server = server; }
+		Engine.Run(10f);
+		Assert.Equal(1, Data.PaiQianZhuangTai);
+		Assert.InRange(long.Parse(PlayerPrefs.GetString("Time_PaiQian_Key")), long.Parse(MinutesAgo(0)) - 15000, long.Parse(MinutesAgo(0)));
 	}
 
 	[Fact]

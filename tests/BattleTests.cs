@@ -374,6 +374,11 @@ public class BattleTests : GameTest
 	[Fact]
 	public void LeavingTheGameAndComingBackPaysOfflineExp()
 	{
+		// A new game has no time away.
+		Load("Level_01");
+		Program.SwitchAway(false);
+		Assert.Equal(0, Data.EXP);
+
 		Returning();
 		PlayerPrefs.SetString("LiXianJiangLi_Time_Key", "1");
 		Program.SwitchAway(true);
@@ -394,7 +399,7 @@ public class BattleTests : GameTest
 		PlayerDataModel.Init();
 		PlayerPrefs.SetString("LiXianJiangLi_Time_Key", (Now() - 10 * 60000 - 1000).ToString());
 		Load("Level_01");
-		Engine.Frame(0.05f);
+		Program.SwitchAway(false);   // the focus that comes with the start pays nothing more
 		Assert.Equal(10 * 3 * 4, Data.EXP);
 		Assert.Equal("获得离线经验+120", TiShi);
 		Assert.True(Scenes.Find("LiXianDuiBai01").activeSelf);
