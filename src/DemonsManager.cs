@@ -1614,7 +1614,6 @@ public class DemonsManager : MonoBehaviour {
             if (i_ShengDun >= shengDunTime || isDead == true)
             {
                 ShengDunXiaoShi();
-                i_ShengDun = 0;
             }
         }
         //流血流血流血流血流血流血
