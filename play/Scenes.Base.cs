@@ -62,7 +62,7 @@ public static partial class Scenes
 		Set(xuanZe, "BGM", Obj("BGM", xuanZeGO).AddComponent<AudioSource>());
 		#endregion
 
-		#region Level select (job 8)
+		#region Level select
 		GameObject diTu = Obj("DiTu", jiaYuan);
 		for (int l = 1; l <= 49; l++)
 		{
@@ -91,7 +91,7 @@ public static partial class Scenes
 		Wire(guanKaUI, "Loading", xuanZe.Loading);
 		#endregion
 
-		#region Production and offline resources (jobs 9, 10)
+		#region Production and offline resources
 		GameObject liXian = Obj("LiXianWuZi", jiaYuan, false);
 		Set(xuanZe, "liXianWuZiGO", liXian);
 		Set(xuanZe, "kuCunTiShiGo", Obj("KuCunTiShi", liXian, false));
@@ -132,7 +132,7 @@ public static partial class Scenes
 		}
 		#endregion
 
-		#region Dispatch (job 11)
+		#region Dispatch
 		GameObject zhaoMuPanel = Panel("ZhaoMu");
 		var zhaoMu = zhaoMuPanel.AddComponent<ZhaoMuManager>();
 		GameObject daTing = Obj("ZhaoMuDaTing", diTu);
@@ -191,7 +191,7 @@ public static partial class Scenes
 		}
 		#endregion
 
-		#region Artifacts (job 12)
+		#region Artifacts
 		GameObject shenQiPanel = Panel("ShenQi");
 		GameObject shenQiYeMian = Obj("ShenQi_YeMian", shenQiPanel);
 		GameObject teXiao = Obj("ShenQiTeXiao", shenQiPanel);
@@ -242,7 +242,7 @@ public static partial class Scenes
 		Wire(shenQiTiShi, "CloseShenQiTiShi", xuanZe.CloseShenQiTiShi);
 		#endregion
 
-		#region Treasures and forging (jobs 13, 14)
+		#region Treasures and forging
 		GameObject zhuangBeiPanel = Panel("ZhuangBei");
 		GameObject zhuangBeiYeMian = Obj("ZhuangBei_YeMian", zhuangBeiPanel);
 		GameObject duanZaoPanel = Panel("DuanZao");
@@ -272,7 +272,7 @@ public static partial class Scenes
 		}
 		#endregion
 
-		#region Outfits (job 15)
+		#region Outfits
 		GameObject fuZhuangPanel = Panel("FuZhuang");
 		GameObject xiangQing = Obj("FuZhuangXiangQing", fuZhuangPanel);
 		var fuZhuangManager = xiangQing.AddComponent<FuZhuangManager>();
@@ -321,7 +321,7 @@ public static partial class Scenes
 		}
 		#endregion
 
-		#region Equipment achievements (job 16)
+		#region Equipment achievements
 		GameObject chengJiuPanel = Panel("ChengJiu");
 		for (int h = 1; h <= 6; h++)
 		{
@@ -341,7 +341,7 @@ public static partial class Scenes
 		}
 		#endregion
 
-		#region Settings, review and links (jobs 21, 27)
+		#region Settings, review and links
 		GameObject sheZhiPanel = Panel("SheZhi");
 		GameObject yinYueGO = Obj("SheZhiYinYue_GuanKa", sheZhiPanel);
 		var yinYue = yinYueGO.AddComponent<SheZhiYinYue_GuanKa>();
@@ -357,7 +357,7 @@ public static partial class Scenes
 		Wire(pingLun, "JuJue", xuanZe.JuJue).onClick.AddListener(() => pingLun.SetActive(false));
 		#endregion
 
-		#region Gem store: free gems, purchases (jobs 22, 23)
+		#region Gem store: free gems, purchases
 		GameObject zuanShiPanel = Panel("ZuanShi");
 		var free = Obj("FreeZuanShi_JiaYuan", zuanShiPanel).AddComponent<FreeZuanShi>();
 		free.jieMianID = 1;
@@ -378,7 +378,7 @@ public static partial class Scenes
 		Wire(zheZhao, "CloseZheZhao", xuanZe.CloseZheZhao);
 		#endregion
 
-		#region Beginner guide (job 26)
+		#region Beginner guide
 		GameObject zhiNanPanel = Panel("XinShouZhiNan");
 		var zhiNan = zhiNanPanel.AddComponent<XinShouZhiNan>();
 		zhiNan.iconImage = Obj("Icon_Image", zhiNanPanel).AddComponent<Image>();

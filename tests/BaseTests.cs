@@ -25,7 +25,6 @@ public class BaseTests : GameTest
 
 	static string MinutesAgo(int minutes) { return (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - minutes * 60000L).ToString(); }
 
-	// Job 8
 	[Fact]
 	public void LevelSelectShowsTheLevelStepsAndLoadsIt()
 	{
@@ -73,7 +72,6 @@ public class BaseTests : GameTest
 		Assert.Equal("Level_01", Engine.loadedScene);
 	}
 
-	// Job 9
 	[Fact]
 	public void HudShowsTheStockAndWorkersProduceWoodAndOre()
 	{
@@ -115,7 +113,6 @@ public class BaseTests : GameTest
 		Assert.Equal(60, Data.MuCaiShuLiang);
 	}
 
-	// Job 10
 	[Fact]
 	public void BuildingLevelsUpForItsCostAndTakesWorkers()
 	{
@@ -155,7 +152,6 @@ public class BaseTests : GameTest
 		Assert.Equal(0, Data.RenKou_KuangChang);
 	}
 
-	// Job 11
 	[Fact]
 	public void DispatchRunsATripAndPaysItsRewards()
 	{
@@ -245,7 +241,6 @@ public class BaseTests : GameTest
 		Assert.Equal("第1关", TextOf("ZhaoMu_Panel/GuanKa_Text"));
 	}
 
-	// Job 12
 	[Fact]
 	public void ArtifactLevelsUpForItsCostAndShowsItsSkills()
 	{
@@ -287,7 +282,6 @@ public class BaseTests : GameTest
 		Assert.Equal(30, Data.BaoShi);
 	}
 
-	// Job 13
 	[Fact]
 	public void TreasureButtonShowsItsLevelAndSelectsIt()
 	{
@@ -304,7 +298,6 @@ public class BaseTests : GameTest
 		Assert.False(Shown("BaoWu_Hero01_01/XuanZe"));
 	}
 
-	// Job 14
 	[Fact]
 	public void ForgingRaisesTheCapForWoodAndOre()
 	{
@@ -324,7 +317,6 @@ public class BaseTests : GameTest
 		Assert.Equal(20, Data.Hero01BaoWu_01_Level_Max);
 	}
 
-	// Job 15
 	[Fact]
 	public void OutfitIsBoughtForGemsAndWorn()
 	{
@@ -362,7 +354,6 @@ public class BaseTests : GameTest
 		Assert.True(Shown("YiZhuangBei"));
 	}
 
-	// Job 16
 	[Fact]
 	public void EquipmentAchievementPaysGemsForCollectedTreasures()
 	{
@@ -381,7 +372,6 @@ public class BaseTests : GameTest
 		Assert.Equal(20, Data.BaoShi);
 	}
 
-	// Job 21, base part
 	[Fact]
 	public void BaseSoundButtonMutesAndKeepsIt()
 	{
@@ -402,7 +392,6 @@ public class BaseTests : GameTest
 		Assert.Equal(0, PlayerPrefs.GetInt("JingYin_Key"));
 	}
 
-	// Job 22, base part
 	[Fact]
 	public void FreeGemsAfterAnAdThenAHalfHourWait()
 	{
@@ -419,7 +408,6 @@ public class BaseTests : GameTest
 		Assert.Equal(15, Data.BaoShi);
 	}
 
-	// Job 23
 	[Fact]
 	public void StoreLoadsAndThePaymentMaskOpensAndCloses()
 	{
@@ -433,7 +421,6 @@ public class BaseTests : GameTest
 		Assert.False(Shown("ZhiFuZheZhao"));
 	}
 
-	// Job 26
 	[Fact]
 	public void GuidePagesForwardAndBackWithinItsPages()
 	{
@@ -449,7 +436,6 @@ public class BaseTests : GameTest
 		Assert.Equal("1/4", TextOf("YeMian_Text"));
 	}
 
-	// Job 27
 	[Fact]
 	public void ReviewLinksSecretAndWindows()
 	{
@@ -485,7 +471,6 @@ public class BaseTests : GameTest
 		Assert.Equal(0, Data.BaoShi);
 	}
 
-	// Job 30, base part
 	[Fact]
 	public void TabsTintTheirPageDepthSortsAndBuildingsHitInTheirOutline()
 	{
