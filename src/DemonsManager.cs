@@ -2564,9 +2564,9 @@ public class DemonsManager : MonoBehaviour {
 
                 a = GetRandomNumberList(0, herosList.Count - 1, 2);
 
-                GameObject hero02 = herosList[a[1]];
+                GameObject secondHero = herosList[a[1]];
                 herosList[a[0]].GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
-                hero02.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
+                secondHero.GetComponent<HeroManager>().BossHitHero(bossJN_Damage);
                 break;
         }
     }
