@@ -187,8 +187,7 @@ public class GameManager : MonoBehaviour
 
 	public long ZhuanHuan (string a)
 	{
-		long b = System.Convert.ToInt64 (a);
-		return b;
+		return System.Convert.ToInt64 (a);
 	}
 
 	/// <summary>
