@@ -220,9 +220,9 @@ public class XuanZeGuanKa : MonoBehaviour
             else
             {
                 //离线时间(秒)
-                double timeTime = (time_BenDi - time) / 1000;
+                double liXianTime = (time_BenDi - time) / 1000;
                 //木材物资的获取
-                Int64 muCai = System.Convert.ToInt64(((timeTime / 3.00) * PlayerDataModel.GetInstance().RenKou_FaMuChang));
+                Int64 muCai = System.Convert.ToInt64(((liXianTime / 3.00) * PlayerDataModel.GetInstance().RenKou_FaMuChang));
                 if (muCai == 0)
                 {
                     liXianMuCaiGo.SetActive(false);
@@ -242,7 +242,7 @@ public class XuanZeGuanKa : MonoBehaviour
                     }
                 }
                 //矿石物资的获取
-                Int64 kuangShi = System.Convert.ToInt64(((timeTime / 5.00) * PlayerDataModel.GetInstance().RenKou_KuangChang));
+                Int64 kuangShi = System.Convert.ToInt64(((liXianTime / 5.00) * PlayerDataModel.GetInstance().RenKou_KuangChang));
                 if (kuangShi == 0)
                 {
                     liXianKuangShiGO.SetActive(false);
