@@ -919,11 +919,11 @@ public class XuanZeGuanKa : MonoBehaviour
         tiShiJieSuo_Text.text = "LV:" + jieSuo;
         tiShiTime = 0;
         shenQiTiShiGO.SetActive(true);
-        tiShiIsOen = true;
+        tiShiIsOpen = true;
     }
     void UpdateCloseTiShi()
     {
-        if (tiShiIsOen)
+        if (tiShiIsOpen)
         {
             tiShiTime += Time.deltaTime;
             if (tiShiTime >= 5)
@@ -933,11 +933,11 @@ public class XuanZeGuanKa : MonoBehaviour
         }
     }
     float tiShiTime;
-    bool tiShiIsOen;
+    bool tiShiIsOpen;
     public void CloseShenQiTiShi()
     {
         shenQiTiShiGO.SetActive(false);
-        tiShiIsOen = false;
+        tiShiIsOpen = false;
         tiShiTime = 0;
     }
     #endregion
