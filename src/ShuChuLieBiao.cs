@@ -12,7 +12,7 @@ public class ShuChuLieBiao : MonoBehaviour
     public Text hero05Text;
     public Text hero06Text;
 
-    private long taoShuChu;
+    private long tapShuChu;
     private long hero01ShuChu;
     private long hero02ShuChu;
     private long hero03ShuChu;
@@ -43,7 +43,7 @@ public class ShuChuLieBiao : MonoBehaviour
     /// </summary>
     public void SetText()
     {
-        taoShuChu = PlayerDataModel.GetInstance().tapShuChu;
+        tapShuChu = PlayerDataModel.GetInstance().tapShuChu;
         hero01ShuChu = PlayerDataModel.GetInstance().hero01ShuChu;
         hero02ShuChu = PlayerDataModel.GetInstance().hero02ShuChu;
         hero03ShuChu = PlayerDataModel.GetInstance().hero03ShuChu;
@@ -51,7 +51,7 @@ public class ShuChuLieBiao : MonoBehaviour
         hero05ShuChu = PlayerDataModel.GetInstance().hero05ShuChu;
         hero06ShuChu = PlayerDataModel.GetInstance().hero06ShuChu;
 
-        tapText.text = "点击输出：" + PlayerDataModel.humanReadableByteCount(taoShuChu);
+        tapText.text = "点击输出：" + PlayerDataModel.humanReadableByteCount(tapShuChu);
         hero01Text.text = "战士输出：" + PlayerDataModel.humanReadableByteCount(hero01ShuChu);
         hero02Text.text = "牧师输出：" + PlayerDataModel.humanReadableByteCount(hero02ShuChu);
         hero03Text.text = "弓手输出：" + PlayerDataModel.humanReadableByteCount(hero03ShuChu);
@@ -64,7 +64,7 @@ public class ShuChuLieBiao : MonoBehaviour
         shuChuList.Clear();
         shuChuGOList.Clear();
 
-        shuChuList.Add(taoShuChu);
+        shuChuList.Add(tapShuChu);
         shuChuList.Add(hero01ShuChu);
         shuChuList.Add(hero02ShuChu);
         shuChuList.Add(hero03ShuChu);
