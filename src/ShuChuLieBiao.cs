@@ -88,13 +88,13 @@ public class ShuChuLieBiao : MonoBehaviour
         // hero02 and so on.
         for (int a=0;a< 7; a++)
         {
-            long temp = 0;
+            long zuiDaShuChu = 0;
             int xiaBiao = 0;
             for(int b=0;b<shuChuList.Count;b++)
             {
-                if(shuChuList[b]>temp)
+                if(shuChuList[b]>zuiDaShuChu)
                 {
-                    temp = shuChuList[b];
+                    zuiDaShuChu = shuChuList[b];
                     xiaBiao = b;
                 }
             }
