@@ -130,9 +130,9 @@ public class RenWuManager : MonoBehaviour {
 			jinDu_Image.fillAmount =jinDu;
 			
 			timeOver_RenWu=time_RenWu-i_JinDu;
-			int index=(int)timeOver_RenWu;
+			int shengYuTime=(int)timeOver_RenWu;
 			
-			shengYuTime_Text.text =index.ToString()+"秒结束";
+			shengYuTime_Text.text =shengYuTime.ToString()+"秒结束";
 			
 			// Success is tested first, so the boss dying still counts on the frame the time runs
 			// out.
