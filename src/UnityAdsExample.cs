@@ -64,7 +64,7 @@ public class UnityAdsExample : MonoBehaviour
         boFangCiShu = PlayerPrefs.GetInt("BoFangCiShu_Key", 0);
         boFangCiShu++;
         PlayerPrefs.SetInt("BoFangCiShu_Key", boFangCiShu);
-        gameCenter.SubmitAchievements02(((float)boFangCiShu) / ((float)1120) * 100f);
+        gameCenter.SubmitAchievements02(((float)boFangCiShu) / 1120f * 100f);
         Debug.Log("跳过广告");
         Time.timeScale = 1f;
 
