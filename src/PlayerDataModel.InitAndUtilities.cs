@@ -681,7 +681,7 @@ public partial class PlayerDataModel
     /// </summary>
     public static string GetBeiJingTime()
     {
-        bool flag = false;
+        bool isHuoQu = false;
         string datetime = string.Empty;
 
         try
@@ -705,16 +705,16 @@ public partial class PlayerDataModel
 
             //转时间为DateTime格式
             DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1, 0, 0, 0));
-            long random = long.Parse(timespan + "0000000");
-            TimeSpan triptime = new TimeSpan(random);
-            datetime = dt.Add(triptime).ToString("yyyy-MM-dd HH:mm:ss");
-            flag = true;
-            return flag ? datetime : "1970-01-01 01:01:01";
+            long ticks = long.Parse(timespan + "0000000");
+            TimeSpan toNow = new TimeSpan(ticks);
+            datetime = dt.Add(toNow).ToString("yyyy-MM-dd HH:mm:ss");
+            isHuoQu = true;
+            return isHuoQu ? datetime : "1970-01-01 01:01:01";
 
         }
         catch (System.Exception)
         {
-            return flag ? datetime : "1970-01-01 01:01:01";
+            return isHuoQu ? datetime : "1970-01-01 01:01:01";
         }
     }
 }
