@@ -1190,7 +1190,7 @@ public class HeroManager : MonoBehaviour {
     /// <summary>
     /// 人类1攻击BOSS
     /// </summary>
-    /// <param name="heroDamage"></param>
+    /// <param name="gongJiLi"></param>
     private void Hero01Hit(long gongJiLi, GameObject teXiao)
     {
         hero_GongJi_Animator.SetTrigger("GongJi");
@@ -1344,7 +1344,7 @@ public class HeroManager : MonoBehaviour {
     /// <summary>
     /// 人类2攻击BOSS
     /// </summary>
-    /// <param name="heroDamage"></param>
+    /// <param name="gongJiLi"></param>
     private void Hero02Hit(long gongJiLi,GameObject teXiao)
     {
         hero_GongJi_Animator.SetTrigger("GongJi");
@@ -1693,7 +1693,7 @@ public class HeroManager : MonoBehaviour {
     /// <summary>
     /// 人类4攻击BOSS
     /// </summary>
-    /// <param name="heroDamage"></param>
+    /// <param name="gongJiLi"></param>
     private void Hero04Hit(long gongJiLi,GameObject teXiao)
     {
         hero_GongJi_Animator.SetTrigger("GongJi");
@@ -1997,7 +1997,7 @@ public class HeroManager : MonoBehaviour {
     /// <summary>
     /// 人类6攻击BOSS
     /// </summary>
-    /// <param name="heroDamage"></param>
+    /// <param name="gongJiLi"></param>
     private void Hero06Hit(long gongJiLi,GameObject teXiao)
     {
         hero_GongJi_Animator.SetTrigger("GongJi");
@@ -2133,7 +2133,7 @@ public class HeroManager : MonoBehaviour {
     /// <summary>
     /// 水元素攻击
     /// </summary>
-    /// <param name="heroDamage"></param>
+    /// <param name="gongJiLi"></param>
     private void ShuiYuanSuHit(long gongJiLi, GameObject teXiao)
     {
         hero_GongJi_Animator.SetTrigger("GongJi");
