@@ -205,10 +205,10 @@ public partial class PlayerDataModel
         long hero04BaoWu_04_Damage;
         long hero04BaoWu_06_Damage;
         long hero04BaoWu_08_Damage;
-        long hero04BaoWu_010_Damage;
-        long hero04BaoWu_012_Damage;
-        long hero04BaoWu_014_Damage;
-        long hero04BaoWu_016_Damage;
+        long hero04BaoWu_10_Damage;
+        long hero04BaoWu_12_Damage;
+        long hero04BaoWu_14_Damage;
+        long hero04BaoWu_16_Damage;
         if (hero04BaoWu_02_Level == 0)
         {
             hero04BaoWu_02_Damage = 0;
@@ -241,54 +241,51 @@ public partial class PlayerDataModel
         {
             hero04BaoWu_08_Damage = hero04BaoWu_08_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_08_Level);
         }
-        // Treasure 10 uses the local hero04BaoWu_010_Damage, while its level, base value and
-        // description use the field names without the extra zero. The numbers match; only the
-        // local name differs.
         if (hero04BaoWu_10_Level == 0)
         {
-            hero04BaoWu_010_Damage = 0;
+            hero04BaoWu_10_Damage = 0;
         }
         else
         {
-            hero04BaoWu_010_Damage = hero04BaoWu_10_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_10_Level);
+            hero04BaoWu_10_Damage = hero04BaoWu_10_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_10_Level);
         }
         if (hero04BaoWu_12_Level == 0)
         {
-            hero04BaoWu_012_Damage = 0;
+            hero04BaoWu_12_Damage = 0;
         }
         else
         {
-            hero04BaoWu_012_Damage = hero04BaoWu_12_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_12_Level);
+            hero04BaoWu_12_Damage = hero04BaoWu_12_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_12_Level);
         }
         if (hero04BaoWu_14_Level == 0)
         {
-            hero04BaoWu_014_Damage = 0;
+            hero04BaoWu_14_Damage = 0;
         }
         else
         {
-            hero04BaoWu_014_Damage = hero04BaoWu_14_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_14_Level);
+            hero04BaoWu_14_Damage = hero04BaoWu_14_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_14_Level);
         }
         if (hero04BaoWu_16_Level == 0)
         {
-            hero04BaoWu_016_Damage = 0;
+            hero04BaoWu_16_Damage = 0;
         }
         else
         {
-            hero04BaoWu_016_Damage = hero04BaoWu_16_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_16_Level);
+            hero04BaoWu_16_Damage = hero04BaoWu_16_JiBenShuXing_Damage * System.Convert.ToInt64(hero04BaoWu_16_Level);
         }
         hero04BaoWu_02_MiaoShu = "格斗家攻击力+" + hero04BaoWu_02_Damage.ToString();
         hero04BaoWu_04_MiaoShu = "格斗家攻击力+" + hero04BaoWu_04_Damage.ToString();
         hero04BaoWu_06_MiaoShu = "格斗家攻击力+" + hero04BaoWu_06_Damage.ToString();
         hero04BaoWu_08_MiaoShu = "格斗家攻击力+" + hero04BaoWu_08_Damage.ToString();
-        hero04BaoWu_10_MiaoShu = "格斗家攻击力+" + hero04BaoWu_010_Damage.ToString();
-        hero04BaoWu_12_MiaoShu = "格斗家攻击力+" + hero04BaoWu_012_Damage.ToString();
-        hero04BaoWu_14_MiaoShu = "格斗家攻击力+" + hero04BaoWu_014_Damage.ToString();
-        hero04BaoWu_16_MiaoShu = "格斗家攻击力+" + hero04BaoWu_016_Damage.ToString();
+        hero04BaoWu_10_MiaoShu = "格斗家攻击力+" + hero04BaoWu_10_Damage.ToString();
+        hero04BaoWu_12_MiaoShu = "格斗家攻击力+" + hero04BaoWu_12_Damage.ToString();
+        hero04BaoWu_14_MiaoShu = "格斗家攻击力+" + hero04BaoWu_14_Damage.ToString();
+        hero04BaoWu_16_MiaoShu = "格斗家攻击力+" + hero04BaoWu_16_Damage.ToString();
         // The damage total is the sum of the eight even-numbered treasures. It has to be kept in
         // step with the locals above.
         hero04BaoWus_Damage = hero04BaoWu_02_Damage + hero04BaoWu_04_Damage
-            + hero04BaoWu_06_Damage + hero04BaoWu_08_Damage + hero04BaoWu_010_Damage
-            + hero04BaoWu_012_Damage + hero04BaoWu_014_Damage + hero04BaoWu_016_Damage;
+            + hero04BaoWu_06_Damage + hero04BaoWu_08_Damage + hero04BaoWu_10_Damage
+            + hero04BaoWu_12_Damage + hero04BaoWu_14_Damage + hero04BaoWu_16_Damage;
 
         // Treasure damage is added to the levelled base before the whole product of bonus
         // multipliers is applied. Because these are integer multipliers, a single factor of 0
