@@ -223,75 +223,75 @@ public partial class PlayerDataModel
 	private static void Hero03BaoWu_HP_JiaCheng(){
 		// Each slot contributes its base HP times its use count. A zero count gives zero, which is
 		// what the multiplication would give anyway. Example: base HP 50 with a use count of 4
-		// gives ww1 = 200.
-		long ww1;
+		// gives hero03BaoWu_01_HP = 200.
+		long hero03BaoWu_01_HP;
 		if (hero03BaoWu_01_Level == 0) {
-			ww1 = 0;
+			hero03BaoWu_01_HP = 0;
 		} else {
 			// Convert.ToInt64 widens the int count before multiplying, so the product is computed
 			// in long arithmetic.
-			ww1=hero03BaoWu_01_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_01_Level);
+			hero03BaoWu_01_HP=hero03BaoWu_01_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_01_Level);
 		}
 
-		long ww2;
+		long hero03BaoWu_03_HP;
 		if (hero03BaoWu_03_Level == 0) {
-			ww2 = 0;
+			hero03BaoWu_03_HP = 0;
 		} else {
-			ww2=hero03BaoWu_03_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_03_Level);
+			hero03BaoWu_03_HP=hero03BaoWu_03_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_03_Level);
 		}
 
-		long ww3;
+		long hero03BaoWu_05_HP;
 		if (hero03BaoWu_05_Level == 0) {
-			ww3 = 0;
+			hero03BaoWu_05_HP = 0;
 		} else {
-			ww3=hero03BaoWu_05_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_05_Level);
+			hero03BaoWu_05_HP=hero03BaoWu_05_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_05_Level);
 		}
 
-		long ww4;
+		long hero03BaoWu_07_HP;
 		if (hero03BaoWu_07_Level == 0) {
-			ww4 = 0;
+			hero03BaoWu_07_HP = 0;
 		} else {
-			ww4=hero03BaoWu_07_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_07_Level);
+			hero03BaoWu_07_HP=hero03BaoWu_07_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_07_Level);
 		}
 
-		long ww6;
+		long hero03BaoWu_09_HP;
 		if (hero03BaoWu_09_Level == 0) {
-			ww6 = 0;
+			hero03BaoWu_09_HP = 0;
 		} else {
-			ww6=hero03BaoWu_09_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_09_Level);
+			hero03BaoWu_09_HP=hero03BaoWu_09_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_09_Level);
 		}
-		long ww7;
+		long hero03BaoWu_11_HP;
 		if (hero03BaoWu_11_Level == 0) {
-			ww7 = 0;
+			hero03BaoWu_11_HP = 0;
 		} else {
-			ww7=hero03BaoWu_11_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_11_Level);
+			hero03BaoWu_11_HP=hero03BaoWu_11_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_11_Level);
 		}
-		long ww8;
+		long hero03BaoWu_13_HP;
 		if (hero03BaoWu_13_Level == 0) {
-			ww8 = 0;
+			hero03BaoWu_13_HP = 0;
 		} else {
-			ww8=hero03BaoWu_13_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_13_Level);
+			hero03BaoWu_13_HP=hero03BaoWu_13_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_13_Level);
 		}
-		long ww9;
+		long hero03BaoWu_15_HP;
 		if (hero03BaoWu_15_Level == 0) {
-			ww9 = 0;
+			hero03BaoWu_15_HP = 0;
 		} else {
-			ww9=hero03BaoWu_15_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_15_Level);
+			hero03BaoWu_15_HP=hero03BaoWu_15_JiBenShuXing_HP*Convert.ToInt64 (hero03BaoWu_15_Level);
 		}
 
 		// The description text of each HP slot is rewritten from the value just computed. Whenever
 		// a count changes, this method must run again or the text shown will lag behind.
-		hero03BaoWu_01_MiaoShu = "弓箭手血量+" + ww1.ToString ();
-		hero03BaoWu_03_MiaoShu = "弓箭手血量+" + ww2.ToString ();
-		hero03BaoWu_05_MiaoShu = "弓箭手血量+" + ww3.ToString ();
-		hero03BaoWu_07_MiaoShu = "弓箭手血量+" + ww4.ToString ();
-		hero03BaoWu_09_MiaoShu = "弓箭手血量+" + ww6.ToString ();
-		hero03BaoWu_11_MiaoShu = "弓箭手血量+" + ww7.ToString ();
-		hero03BaoWu_13_MiaoShu = "弓箭手血量+" + ww8.ToString ();
-		hero03BaoWu_15_MiaoShu = "弓箭手血量+" + ww9.ToString ();
+		hero03BaoWu_01_MiaoShu = "弓箭手血量+" + hero03BaoWu_01_HP.ToString ();
+		hero03BaoWu_03_MiaoShu = "弓箭手血量+" + hero03BaoWu_03_HP.ToString ();
+		hero03BaoWu_05_MiaoShu = "弓箭手血量+" + hero03BaoWu_05_HP.ToString ();
+		hero03BaoWu_07_MiaoShu = "弓箭手血量+" + hero03BaoWu_07_HP.ToString ();
+		hero03BaoWu_09_MiaoShu = "弓箭手血量+" + hero03BaoWu_09_HP.ToString ();
+		hero03BaoWu_11_MiaoShu = "弓箭手血量+" + hero03BaoWu_11_HP.ToString ();
+		hero03BaoWu_13_MiaoShu = "弓箭手血量+" + hero03BaoWu_13_HP.ToString ();
+		hero03BaoWu_15_MiaoShu = "弓箭手血量+" + hero03BaoWu_15_HP.ToString ();
 
-		// The names skip ww5. The total is the sum of the eight odd-numbered slots only.
-		hero03BaoWus_HP= ww1+ww2+ww3+ww4+ww6+ww7+ww8+ww9;
+		// The total is the sum of the eight odd-numbered slots only.
+		hero03BaoWus_HP= hero03BaoWu_01_HP+hero03BaoWu_03_HP+hero03BaoWu_05_HP+hero03BaoWu_07_HP+hero03BaoWu_09_HP+hero03BaoWu_11_HP+hero03BaoWu_13_HP+hero03BaoWu_15_HP;
 		// The treasure HP is added before the skin multiplier is applied, so skins scale it too.
 		// Example: base 100, upgrade cost 2, level 3, treasure 200 and skin bonus 2 give
 		// ((100*2*3)+200)*2 = 1600.
@@ -305,71 +305,71 @@ public partial class PlayerDataModel
 	}
 	// 弓箭手计算宝物攻击加成
 	private static void Hero03BaoWu_Damage_JiaCheng(){
-		long ww1;
+		long hero03BaoWu_02_Damage;
 		if (hero03BaoWu_02_Level == 0) {
-			ww1 = 0;
+			hero03BaoWu_02_Damage = 0;
 		} else {
-			ww1=hero03BaoWu_02_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_02_Level);
+			hero03BaoWu_02_Damage=hero03BaoWu_02_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_02_Level);
 		}
 
-		long ww2;
+		long hero03BaoWu_04_Damage;
 		if (hero03BaoWu_04_Level == 0) {
-			ww2 = 0;
+			hero03BaoWu_04_Damage = 0;
 		} else {
-			ww2=hero03BaoWu_04_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_04_Level);
+			hero03BaoWu_04_Damage=hero03BaoWu_04_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_04_Level);
 		}
 
-		long ww3;
+		long hero03BaoWu_06_Damage;
 		if (hero03BaoWu_06_Level == 0) {
-			ww3 = 0;
+			hero03BaoWu_06_Damage = 0;
 		} else {
-			ww3=hero03BaoWu_06_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_06_Level);
+			hero03BaoWu_06_Damage=hero03BaoWu_06_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_06_Level);
 		}
 
-		long ww4;
+		long hero03BaoWu_08_Damage;
 		if (hero03BaoWu_08_Level == 0) {
-			ww4 = 0;
+			hero03BaoWu_08_Damage = 0;
 		} else {
-			ww4=hero03BaoWu_08_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_08_Level);
+			hero03BaoWu_08_Damage=hero03BaoWu_08_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_08_Level);
 		}
 
-		long ww6;
+		long hero03BaoWu_10_Damage;
 		if (hero03BaoWu_10_Level == 0) {
-			ww6 = 0;
+			hero03BaoWu_10_Damage = 0;
 		} else {
-			ww6=hero03BaoWu_10_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_10_Level);
+			hero03BaoWu_10_Damage=hero03BaoWu_10_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_10_Level);
 		}
 
-		long ww7;
+		long hero03BaoWu_12_Damage;
 		if (hero03BaoWu_12_Level == 0) {
-			ww7 = 0;
+			hero03BaoWu_12_Damage = 0;
 		} else {
-			ww7=hero03BaoWu_12_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_12_Level);
+			hero03BaoWu_12_Damage=hero03BaoWu_12_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_12_Level);
 		}
 
-		long ww8;
+		long hero03BaoWu_14_Damage;
 		if (hero03BaoWu_14_Level == 0) {
-			ww8 = 0;
+			hero03BaoWu_14_Damage = 0;
 		} else {
-			ww8=hero03BaoWu_14_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_14_Level);
+			hero03BaoWu_14_Damage=hero03BaoWu_14_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_14_Level);
 		}
-		long ww9;
+		long hero03BaoWu_16_Damage;
 		if (hero03BaoWu_16_Level == 0) {
-			ww9 = 0;
+			hero03BaoWu_16_Damage = 0;
 		} else {
-			ww9=hero03BaoWu_16_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_16_Level);
+			hero03BaoWu_16_Damage=hero03BaoWu_16_JiBenShuXing_Damage*Convert.ToInt64 (hero03BaoWu_16_Level);
 		}	
 		// Attack descriptions are refreshed the same way as the HP ones.
-		hero03BaoWu_02_MiaoShu = "弓箭手攻击力+" + ww1.ToString ();
-		hero03BaoWu_04_MiaoShu = "弓箭手攻击力+" + ww2.ToString ();
-		hero03BaoWu_06_MiaoShu = "弓箭手攻击力+" + ww3.ToString ();
-		hero03BaoWu_08_MiaoShu = "弓箭手攻击力+" + ww4.ToString ();
-		hero03BaoWu_10_MiaoShu = "弓箭手攻击力+" + ww6.ToString ();
-		hero03BaoWu_12_MiaoShu = "弓箭手攻击力+" + ww7.ToString ();
-		hero03BaoWu_14_MiaoShu = "弓箭手攻击力+" + ww8.ToString ();
-		hero03BaoWu_16_MiaoShu = "弓箭手攻击力+" + ww9.ToString ();
+		hero03BaoWu_02_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_02_Damage.ToString ();
+		hero03BaoWu_04_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_04_Damage.ToString ();
+		hero03BaoWu_06_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_06_Damage.ToString ();
+		hero03BaoWu_08_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_08_Damage.ToString ();
+		hero03BaoWu_10_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_10_Damage.ToString ();
+		hero03BaoWu_12_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_12_Damage.ToString ();
+		hero03BaoWu_14_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_14_Damage.ToString ();
+		hero03BaoWu_16_MiaoShu = "弓箭手攻击力+" + hero03BaoWu_16_Damage.ToString ();
 
-		hero03BaoWus_Damage= ww1+ww2+ww3+ww4+ww6+ww7+ww8+ww9;
+		hero03BaoWus_Damage= hero03BaoWu_02_Damage+hero03BaoWu_04_Damage+hero03BaoWu_06_Damage+hero03BaoWu_08_Damage+hero03BaoWu_10_Damage+hero03BaoWu_12_Damage+hero03BaoWu_14_Damage+hero03BaoWu_16_Damage;
 		// Damage is a product of many factors. A factor of zero at any point makes damage zero,
 		// and the long product can overflow with large factors. The treasure bonus is added before
 		// all the multipliers.
