@@ -439,7 +439,7 @@ public partial class PlayerDataModel
 		hero03FuZhuang = hero03FuZhuang_01+hero03FuZhuang_02;
 		PlayerPrefs.SetInt ("Hero03FuZhuang_Key", hero03FuZhuang);
 		// The skin bonus doubles with each owned piece: 0 pieces give 1, 1 gives 2, 2 gives 4.
-		hero03PiFuJiaCheng =Convert.ToInt64 ( Math.Pow ((double)2.0f, (double)hero03FuZhuang));
+		hero03PiFuJiaCheng =Convert.ToInt64 ( Math.Pow (2.0, hero03FuZhuang));
 	}
 
 	// 弓箭手 装备信息1为出战
