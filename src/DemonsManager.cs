@@ -1946,7 +1946,7 @@ public class DemonsManager : MonoBehaviour {
     public void DemonsTap()
     {
         // Only manual taps count toward the tap total. AIDemonsTap does not call this.
-        PlayerDataModel.GetInstance().AddTopCiShu();
+        PlayerDataModel.GetInstance().AddTapCiShu();
         MusicManager.instance.RandomizeSfx_01(clickSound1, clickSound2, clickSound3);
         demonsAnimator.SetTrigger("DianJiDongHua");
         Vector2 localPos;

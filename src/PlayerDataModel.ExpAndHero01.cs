@@ -106,7 +106,7 @@ public partial class PlayerDataModel {
        get { return tapCiShu;}
     }
 
-    public void AddTopCiShu(){
+    public void AddTapCiShu(){
 
         tapCiShu++;
         tapCiShu_String = tapCiShu.ToString();
