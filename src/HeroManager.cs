@@ -600,7 +600,7 @@ public class HeroManager : MonoBehaviour {
                 //神器等级
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi01Level;
                 //技能选择
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero01JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero01JiNengXuanZe;
                 //普通攻击CD
                 heroDamageCD = PlayerDataModel.GetInstance().Hero01DamageCD;
                 //技能CD
@@ -620,7 +620,7 @@ public class HeroManager : MonoBehaviour {
                 heroSprite = heroImage[PlayerDataModel.GetInstance().Hero02ZhuangBei];
                 heroTouXiang = heroTouXiang_Sprite[PlayerDataModel.GetInstance().Hero02ZhuangBei];
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi02Level;
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero02JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero02JiNengXuanZe;
                 heroDamageCD = PlayerDataModel.GetInstance().Hero02DamageCD;
                 heroNuQiCD = PlayerDataModel.GetInstance().Hero02JiNengCD;
                 heroBaoJi = PlayerDataModel.GetInstance().Hero02BaoJi;
@@ -635,7 +635,7 @@ public class HeroManager : MonoBehaviour {
                 heroSprite = heroImage[PlayerDataModel.GetInstance().Hero03ZhuangBei];
                 heroTouXiang = heroTouXiang_Sprite[PlayerDataModel.GetInstance().Hero03ZhuangBei];
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi03Level;
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero03JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero03JiNengXuanZe;
                 heroDamageCD = PlayerDataModel.GetInstance().Hero03DamageCD;
                 heroNuQiCD = PlayerDataModel.GetInstance().Hero03JiNengCD;
                 heroBaoJi = PlayerDataModel.GetInstance().Hero03BaoJi;
@@ -650,7 +650,7 @@ public class HeroManager : MonoBehaviour {
                 heroSprite = heroImage[PlayerDataModel.GetInstance().Hero04ZhuangBei];
                 heroTouXiang = heroTouXiang_Sprite[PlayerDataModel.GetInstance().Hero04ZhuangBei];
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi04Level;
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero04JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero04JiNengXuanZe;
                 heroDamageCD = PlayerDataModel.GetInstance().Hero04DamageCD;
                 heroNuQiCD = PlayerDataModel.GetInstance().Hero04JiNengCD;
                 heroBaoJi = PlayerDataModel.GetInstance().Hero04BaoJi;
@@ -665,7 +665,7 @@ public class HeroManager : MonoBehaviour {
                 heroSprite = heroImage[PlayerDataModel.GetInstance().Hero05ZhuangBei];
                 heroTouXiang = heroTouXiang_Sprite[PlayerDataModel.GetInstance().Hero05ZhuangBei];
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi05Level;
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero05JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero05JiNengXuanZe;
                 heroDamageCD = PlayerDataModel.GetInstance().Hero05DamageCD;
                 heroNuQiCD = PlayerDataModel.GetInstance().Hero05JiNengCD;
                 heroBaoJi = PlayerDataModel.GetInstance().Hero05BaoJi;
@@ -680,7 +680,7 @@ public class HeroManager : MonoBehaviour {
                 heroSprite = heroImage[PlayerDataModel.GetInstance().Hero06ZhuangBei];
                 heroTouXiang = heroTouXiang_Sprite[PlayerDataModel.GetInstance().Hero06ZhuangBei];
                 shenQiLevel = PlayerDataModel.GetInstance().ShenQi06Level;
-                jiNengXuanZe = PlayerDataModel.GetInstance().Hero06JinengXuanZe;
+                jiNengXuanZe = PlayerDataModel.GetInstance().Hero06JiNengXuanZe;
                 heroDamageCD = PlayerDataModel.GetInstance().Hero06DamageCD;
                 heroNuQiCD = PlayerDataModel.GetInstance().Hero06JiNengCD;
                 heroBaoJi = PlayerDataModel.GetInstance().Hero06BaoJi;

@@ -199,7 +199,7 @@ public partial class PlayerDataModel {
 	}
 
     //技能选择
-    public int Hero01JinengXuanZe {
+    public int Hero01JiNengXuanZe {
         get{return hero01JiNengXuanZe;}
     }
 
@@ -869,7 +869,7 @@ public partial class PlayerDataModel {
 	}
 
     //技能选择
-    public int Hero02JinengXuanZe
+    public int Hero02JiNengXuanZe
     {
         get { return hero02JiNengXuanZe; }
     }

@@ -1107,7 +1107,7 @@ public partial class PlayerDataModel
     /// 英雄03的选择的技能
     /// </summary>
     /// <returns></returns>
-    public int Hero03JinengXuanZe
+    public int Hero03JiNengXuanZe
     {
         get { return hero03JiNengXuanZe; }
     }

@@ -471,7 +471,7 @@ public partial class PlayerDataModel
 	}
 
 	// 喷火怪 当前释放技能 1来源 2菊花 3旋风 4自爆
-	public int Hero04JinengXuanZe {
+	public int Hero04JiNengXuanZe {
 		get { return hero04JiNengXuanZe; }
 	}
 	// 修改喷火怪的技能

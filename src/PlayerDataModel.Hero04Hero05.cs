@@ -424,7 +424,7 @@ public partial class PlayerDataModel
         Hero05BaoWu_Damage_JiaCheng();
     }
     //骑士技能选择
-    public int Hero05JinengXuanZe
+    public int Hero05JiNengXuanZe
     {
         get
         {

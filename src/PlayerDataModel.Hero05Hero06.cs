@@ -225,7 +225,7 @@ public partial class PlayerDataModel
 		Hero06BaoWu_Damage_JiaCheng();
 	}
 	
-	public int Hero06JinengXuanZe
+	public int Hero06JiNengXuanZe
 	{
 		get{return hero06JiNengXuanZe;}
 	}
