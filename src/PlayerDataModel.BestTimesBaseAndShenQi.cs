@@ -1479,7 +1479,7 @@ public partial class PlayerDataModel : MonoBehaviour
     /// Adds wood and clamps the total to the storage cap, so excess production is discarded. A
     /// negative m can drive the stock below zero because only the upper bound is clamped.
     /// </summary>
-    public void AddMuChaiShuLiang(long m)
+    public void AddMuCaiShuLiang(long m)
     {
         muCaiShuLiang = muCaiShuLiang + m;
 

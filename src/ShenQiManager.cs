@@ -382,7 +382,7 @@ public class ShenQiManager : MonoBehaviour
             }
 
             //减少物资数量
-            PlayerDataModel.GetInstance().AddMuChaiShuLiang(-wuZi_MuCai);
+            PlayerDataModel.GetInstance().AddMuCaiShuLiang(-wuZi_MuCai);
             // These charge the wuZi_* values from the last SetWuZi, which was computed for the
             // level before this upgrade. They are recomputed only further down.
             PlayerDataModel.GetInstance().AddKuangShiShuLiang(-wuZi_KuangShi);

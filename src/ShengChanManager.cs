@@ -268,7 +268,7 @@ public class ShengChanManager : MonoBehaviour {
 				break;
 			}
 			// Costs are subtracted as negative additions; a zero cost leaves that stock unchanged.
-			PlayerDataModel.GetInstance ().AddMuChaiShuLiang (-wuZi_MuCai);
+			PlayerDataModel.GetInstance ().AddMuCaiShuLiang (-wuZi_MuCai);
 			PlayerDataModel.GetInstance ().AddKuangShiShuLiang (-wuZi_KuangShi);
 			PlayerDataModel.GetInstance ().AddBaoShi (-wuZi_ZuanShi);
 			SetText ();

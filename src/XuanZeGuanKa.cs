@@ -231,7 +231,7 @@ public class XuanZeGuanKa : MonoBehaviour
                 {
                     liXianMuCaiText.text = PlayerDataModel.humanReadableByteCount(muCai);
                     liXianMuCaiGo.SetActive(true);
-                    PlayerDataModel.GetInstance().AddMuChaiShuLiang(muCai);
+                    PlayerDataModel.GetInstance().AddMuCaiShuLiang(muCai);
                     if (PlayerDataModel.GetInstance().MuCaiShuLiang == PlayerDataModel.GetInstance().FaMuChangKuCun_Max)
                     {
                         kuCunTiShiGo.SetActive(true);
@@ -1084,7 +1084,7 @@ public class XuanZeGuanKa : MonoBehaviour
             if (muCaiCD >= 3)
             {
                 muCaiCD = 0;
-                PlayerDataModel.GetInstance().AddMuChaiShuLiang(PlayerDataModel.GetInstance().RenKou_FaMuChang);
+                PlayerDataModel.GetInstance().AddMuCaiShuLiang(PlayerDataModel.GetInstance().RenKou_FaMuChang);
                 muCaiShengChan_DiTu_Text.text = "+" + PlayerDataModel.GetInstance().RenKou_FaMuChang.ToString();
                 muCaiChang_DiTu_Animator.SetTrigger("ZiYuan_ShengChan");
                 if (muCaiChang_UI_GO.activeSelf)

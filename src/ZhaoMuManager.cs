@@ -475,7 +475,7 @@ public class ZhaoMuManager : MonoBehaviour
 
             PlayerDataModel.GetInstance().AddZhaoMuCiShu(ciShu);
 
-            PlayerDataModel.GetInstance().AddMuChaiShuLiang(-wuZi_MuCai);
+            PlayerDataModel.GetInstance().AddMuCaiShuLiang(-wuZi_MuCai);
             PlayerDataModel.GetInstance().AddKuangShiShuLiang(-wuZi_KuangShi);
 
             xuanZeGuanKa.SetTiShi("派遣成功！", 0.1f);

@@ -1270,7 +1270,7 @@ public class ZhuangBeiDuanZao : MonoBehaviour
             // the raise, because SetWuZi does not run again until the next Update. Example: with a
             // cap of 20 the charge is the tier-2 price, and the tier-3 price applies from the next
             // frame. A zero cost passes 0 and leaves that stock unchanged.
-            PlayerDataModel.GetInstance().AddMuChaiShuLiang(-wuZi_MuCai);
+            PlayerDataModel.GetInstance().AddMuCaiShuLiang(-wuZi_MuCai);
             PlayerDataModel.GetInstance().AddKuangShiShuLiang(-wuZi_KuangShi);
             PlayerDataModel.GetInstance().AddBaoShi(-wuZi_ZuanShi);
             // This notice shows the name read before the raise, which is the same item.
