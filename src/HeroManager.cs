@@ -586,7 +586,7 @@ public class HeroManager : MonoBehaviour {
         {
             case 1:
                 //附赠伤害
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero01PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero01PiFuJiaCheng;
                 //等级
                 heroLevel = PlayerDataModel.GetInstance().Hero01Level;
                 //血量
@@ -613,7 +613,7 @@ public class HeroManager : MonoBehaviour {
                 heroDuoShan_JiNeng = PlayerDataModel.GetInstance().Hero01DuoShan_JiNeng;
                 break;
             case 2:
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero02PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero02PiFuJiaCheng;
                 heroLevel = PlayerDataModel.GetInstance().Hero02Level;
                 heroHPMax = PlayerDataModel.GetInstance().Hero02HPMax;
                 heroDamage = PlayerDataModel.GetInstance().Hero02Damage;
@@ -628,7 +628,7 @@ public class HeroManager : MonoBehaviour {
                 heroDuoShan_JiNeng = PlayerDataModel.GetInstance().Hero02DuoShan_JiNeng;
                 break;
             case 3:
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero03PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero03PiFuJiaCheng;
                 heroLevel = PlayerDataModel.GetInstance().Hero03Level;
                 heroHPMax = PlayerDataModel.GetInstance().Hero03HPMax;
                 heroDamage = PlayerDataModel.GetInstance().Hero03Damage;
@@ -643,7 +643,7 @@ public class HeroManager : MonoBehaviour {
                 heroDuoShan_JiNeng = PlayerDataModel.GetInstance().Hero03DuoShan_JiNeng;
                 break;
             case 4:
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero04PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero04PiFuJiaCheng;
                 heroLevel = PlayerDataModel.GetInstance().Hero04Level;
                 heroHPMax = PlayerDataModel.GetInstance().Hero04HPMax;
                 heroDamage = PlayerDataModel.GetInstance().Hero04Damage;
@@ -658,7 +658,7 @@ public class HeroManager : MonoBehaviour {
                 heroDuoShan_JiNeng = PlayerDataModel.GetInstance().Hero04DuoShan_JiNeng;
                 break;
             case 5:
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero05PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero05PiFuJiaCheng;
                 heroLevel = PlayerDataModel.GetInstance().Hero05Level;
                 heroHPMax = PlayerDataModel.GetInstance().Hero05HPMax;
                 heroDamage = PlayerDataModel.GetInstance().Hero05Damage;
@@ -673,7 +673,7 @@ public class HeroManager : MonoBehaviour {
                 heroDuoShan_JiNeng = PlayerDataModel.GetInstance().Hero05DuoShan_JiNeng;
                 break;
             case 6:
-                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero06PiHuJiaCheng;
+                fuZhuangJiaCheng = PlayerDataModel.GetInstance().Hero06PiFuJiaCheng;
                 heroLevel = PlayerDataModel.GetInstance().Hero06Level;
                 heroHPMax = PlayerDataModel.GetInstance().Hero06HPMax;
                 heroDamage = PlayerDataModel.GetInstance().Hero06Damage;
@@ -699,11 +699,11 @@ public class HeroManager : MonoBehaviour {
                 // 5.
                 if (PlayerDataModel.GetInstance().ShenQi06Level >= 5)
                 {
-                    heroDamage = (PlayerDataModel.GetInstance().Hero06Level + PlayerDataModel.GetInstance().Hero06BaoWus_Damage * (PlayerDataModel.GetInstance().ShenQi06Level + 1)) * PlayerDataModel.GetInstance().Hero06PiHuJiaCheng *10 * PlayerDataModel.GetInstance().LianJiJiaCheng * PlayerDataModel.GetInstance().Hero06KuangBaoJiaCheng_Damage * 2 * PlayerDataModel.GetInstance().BianYangJiaCheng;
+                    heroDamage = (PlayerDataModel.GetInstance().Hero06Level + PlayerDataModel.GetInstance().Hero06BaoWus_Damage * (PlayerDataModel.GetInstance().ShenQi06Level + 1)) * PlayerDataModel.GetInstance().Hero06PiFuJiaCheng *10 * PlayerDataModel.GetInstance().LianJiJiaCheng * PlayerDataModel.GetInstance().Hero06KuangBaoJiaCheng_Damage * 2 * PlayerDataModel.GetInstance().BianYangJiaCheng;
                 }
                 else
                 {
-                    heroDamage = (PlayerDataModel.GetInstance().Hero06Level + PlayerDataModel.GetInstance().Hero06BaoWus_Damage * (PlayerDataModel.GetInstance().ShenQi06Level+1)) * PlayerDataModel.GetInstance().Hero06PiHuJiaCheng*10*PlayerDataModel.GetInstance().LianJiJiaCheng* PlayerDataModel.GetInstance().Hero06KuangBaoJiaCheng_Damage *PlayerDataModel.GetInstance().BianYangJiaCheng;
+                    heroDamage = (PlayerDataModel.GetInstance().Hero06Level + PlayerDataModel.GetInstance().Hero06BaoWus_Damage * (PlayerDataModel.GetInstance().ShenQi06Level+1)) * PlayerDataModel.GetInstance().Hero06PiFuJiaCheng*10*PlayerDataModel.GetInstance().LianJiJiaCheng* PlayerDataModel.GetInstance().Hero06KuangBaoJiaCheng_Damage *PlayerDataModel.GetInstance().BianYangJiaCheng;
                 }
                 heroSprite = heroImage[0];
                 heroTouXiang = heroTouXiang_Sprite[0];

@@ -812,7 +812,7 @@ public partial class PlayerDataModel {
 	public int Hero01FuZhuang_01{get{return hero01FuZhuang_01;}}
 	public int Hero01FuZhuang_02{get{return hero01FuZhuang_02;}}
 
-	public long Hero01PiHuJiaCheng{get{return hero01PiFuJiaCheng;}}
+	public long Hero01PiFuJiaCheng{get{return hero01PiFuJiaCheng;}}
 
 	/// <summary>
 	/// Each outfit is an owned flag set to 1. Buying the same outfit again leaves the count

@@ -977,7 +977,7 @@ public partial class PlayerDataModel
     /// <summary>
     /// 英雄02的皮肤加成
     /// </summary>
-    public long Hero02PiHuJiaCheng
+    public long Hero02PiFuJiaCheng
     {
         get { return hero02PiFuJiaCheng; }
     }

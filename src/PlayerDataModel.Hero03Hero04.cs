@@ -408,7 +408,7 @@ public partial class PlayerDataModel
 	}
 
 	// 弓箭手总皮肤加成
-	public long Hero03PiHuJiaCheng {
+	public long Hero03PiFuJiaCheng {
 		get { return hero03PiFuJiaCheng; }
 	}
 

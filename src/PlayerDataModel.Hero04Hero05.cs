@@ -333,7 +333,7 @@ public partial class PlayerDataModel
     /// The property name has a different spelling from the field it returns; both hold the fighter
     /// skin multiplier.
     /// </summary>
-    public long Hero04PiHuJiaCheng
+    public long Hero04PiFuJiaCheng
     {
         get
         {

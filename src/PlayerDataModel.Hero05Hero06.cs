@@ -139,10 +139,9 @@ public partial class PlayerDataModel
 	}
 	
 	/// <summary>
-	/// The name says PiHu, but the property returns the PiFu costume multiplier, which is 1, 2 or
-	/// 4.
+	/// The PiFu costume multiplier, which is 1, 2 or 4.
 	/// </summary>
-	public long Hero05PiHuJiaCheng
+	public long Hero05PiFuJiaCheng
 	{
 		get{return hero05PiFuJiaCheng;}
 	}
@@ -1019,7 +1018,7 @@ public partial class PlayerDataModel
 	/// <summary>
 	/// This returns hero 06's costume multiplier, which is 1, 2 or 4.
 	/// </summary>
-	public long Hero06PiHuJiaCheng
+	public long Hero06PiFuJiaCheng
 	{
 		get{return hero06PiFuJiaCheng;}
 	}

@@ -328,7 +328,7 @@ public class BaseTests : GameTest
 		Tap("GouMai_Hero01_FuZhuang01");
 		Assert.Equal(100, Data.BaoShi);
 		Assert.Equal(1, Data.Hero01FuZhuang_01);
-		Assert.Equal(2, Data.Hero01PiHuJiaCheng);
+		Assert.Equal(2, Data.Hero01PiFuJiaCheng);
 		Assert.False(Shown("GouMai_Hero01_FuZhuang01"));
 		Tap("Button_ZhuangBei");
 		Assert.Equal(1, Data.Hero01ZhuangBei);
