@@ -925,7 +925,7 @@ public partial class PlayerDataModel
 
         //算上所有的宝物加成,加法
         hero02BaoWus_Damage = hero02BaoWu_02_JiaCheng + hero02BaoWu_04_JiaCheng + hero02BaoWu_06_JiaCheng + hero02BaoWu_08_JiaCheng +
-            + hero02BaoWu_10_JiaCheng + hero02BaoWu_12_JiaCheng + hero02BaoWu_14_JiaCheng + hero02BaoWu_16_JiaCheng;
+            hero02BaoWu_10_JiaCheng + hero02BaoWu_12_JiaCheng + hero02BaoWu_14_JiaCheng + hero02BaoWu_16_JiaCheng;
 
         //最后，最终属性值 = (基本属性*升级花费*等级+宝物加成)*各项加成;
         hero02Damage = (hero02Damage_JiBen * hero02UpCost * hero02Level + hero02BaoWus_Damage) * lianJiJiaCheng * bianYangJiaCheng * hero02PiFuJiaCheng * shenQi02Damage * hero02KuangBaoJiaCheng_Damage * xianJingJiaCheng;
