@@ -173,7 +173,7 @@ public partial class PlayerDataModel
 	public static void JiSuanHero05PiFuJiaCheng()
 	{
 		// The total is rebuilt from both flags and saved, so the stored count always matches the
-		// two flag keys written in AddHero05FuZhuang and AddHero06FuZhuang.
+		// two flag keys written in AddHero05FuZhuang.
 		hero05FuZhuang = hero05FuZhuang_01+hero05FuZhuang_02;
 		PlayerPrefs.SetInt("Hero05FuZhuang_Key",hero05FuZhuang);
 		
